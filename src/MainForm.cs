@@ -15,6 +15,7 @@ namespace CSharp
 {
     public partial class MainForm : Form
     {
+#if !SEC_STANDIN
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
         public static extern int sec_GetLastError();
 
@@ -26,6 +27,7 @@ namespace CSharp
 
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
         public static extern bool sec_GetConnectionsList(ref object ids);
+#endif
 
         public enum CONNECTION_TYPE
         {
@@ -34,6 +36,7 @@ namespace CSharp
             CONNECTION_TYPE_UDP = 2
         }
 
+#if !SEC_STANDIN
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
         public static extern bool sec_CreateConnection(CONNECTION_TYPE connectionType, ref long id);
 
@@ -64,6 +67,7 @@ namespace CSharp
 
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
         public static extern bool sec_StartConnection(long id);
+#endif
 
         bool bRet;
 
@@ -502,9 +506,7 @@ namespace CSharp
 
         private void Add_Click(object sender, EventArgs e)
         {
-            AddForm AddBtnForm = new AddForm(this);
-            if (AddBtnForm.ShowDialog() == DialogResult.OK)
-                RefreshTree();
+            btn_Add_Click(sender, e);
         }
 
         private void Edit_Click(object sender, EventArgs e)
@@ -521,8 +523,9 @@ namespace CSharp
 
                 if (ConnectionNameToID(connection.ToString(), ref idToUpdate))
                 {
-                    EditForm edit = new EditForm(this, idToUpdate);
-                    if (edit.ShowDialog() == DialogResult.OK)
+                    int index = Device_List.FindIndex(d => d["ID"] == idToUpdate.ToString());
+                    EditForm2 edit = new EditForm2(Device_List[index], Conn_Settings_List[index]);
+                    if (edit.ShowDialog() == DialogResult.OK && Apply(idToUpdate, edit.device_settings, edit.Conn_Settings))
                         RefreshTree();
                 }
             }
@@ -1877,7 +1880,7 @@ namespace CSharp
             temp_SDS_Settings = new ConnectionData();
 
             Set_Default_Connection(ref temp_DeviceSettings, ref temp_SDS_Settings);
-            AddForm2 addForm = new AddForm2(temp_DeviceSettings, temp_SDS_Settings);
+            EditForm2 addForm = new EditForm2(temp_DeviceSettings, temp_SDS_Settings);
             if (addForm.ShowDialog() == DialogResult.Cancel) { return; }
 
             Dictionary<string, string> device_set;

@@ -1,0 +1,35 @@
+using System;
+using System.Windows.Forms;
+
+namespace CSharp
+{
+    public partial class Change_Server_Password : Form
+    {
+        public Change_Server_Password()
+        {
+            InitializeComponent();
+        }
+
+        public string Old_Password
+        {
+            get { return textBox_Old_Password.Text; }
+        }
+
+        public string New_Password
+        {
+            get { return textBox_New_Password.Text; }
+        }
+
+        private void btn_OK_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void btn_Cancel_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+    }
+}
