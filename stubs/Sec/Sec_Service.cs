@@ -58,7 +58,6 @@ namespace CSharp
             public int Type;
             public bool Started;
             public Dictionary<string, object> Params = new Dictionary<string, object>();
-            [JsonIgnore] public Dictionary<string, object> Pending = new Dictionary<string, object>();
         }
 
         private class Service_State
@@ -69,8 +68,12 @@ namespace CSharp
 
         public static int Last_Error;
         private static bool Connected;
+        // The service's state is read from its file at each call, as other runs of the program
+        // share it; connections created and not yet added, and values set and not yet applied,
+        // stay with this run.
         private static Service_State State = new Service_State();
         private static List<Connection> Created = new List<Connection>();
+        private static Dictionary<long, Dictionary<string, object>> Pending = new Dictionary<long, Dictionary<string, object>>();
 
         public static string File_Path
         {
@@ -93,8 +96,17 @@ namespace CSharp
         {
             if ((host as string) != ".")
                 return Fail(ERROR_BAD_NETPATH);
-            State = new Service_State();
             Created.Clear();
+            Pending.Clear();
+            Connected = true;
+            return true;
+        }
+
+        private static bool Load()
+        {
+            if (!Connected)
+                return Fail(ERROR_SERVICE_NOT_ACTIVE);
+            State = new Service_State();
             if (File.Exists(File_Path))
             {
                 JObject file = JObject.Parse(File.ReadAllText(File_Path));
@@ -107,7 +119,6 @@ namespace CSharp
                     State.Connections.Add(conn);
                 }
             }
-            Connected = true;
             return true;
         }
 
@@ -138,11 +149,8 @@ namespace CSharp
 
         public static Connection Find(long id, bool in_service)
         {
-            if (!Connected)
-            {
-                Fail(ERROR_SERVICE_NOT_ACTIVE);
+            if (!Load())
                 return null;
-            }
             Connection conn = State.Connections.FirstOrDefault(c => c.Id == id);
             if (conn == null && !in_service)
                 conn = Created.FirstOrDefault(c => c.Id == id);
@@ -153,16 +161,16 @@ namespace CSharp
 
         public static bool Get_Connections_List(ref object ids)
         {
-            if (!Connected)
-                return Fail(ERROR_SERVICE_NOT_ACTIVE);
+            if (!Load())
+                return false;
             ids = State.Connections.Select(c => (object)c.Id).ToArray();
             return true;
         }
 
         public static bool Create_Connection(int type, ref long id)
         {
-            if (!Connected)
-                return Fail(ERROR_SERVICE_NOT_ACTIVE);
+            if (!Load())
+                return false;
             Connection conn = new Connection { Id = State.Next_Id++, Type = type };
             Created.Add(conn);
             id = conn.Id;
@@ -171,8 +179,8 @@ namespace CSharp
 
         public static bool Delete_All_Connections()
         {
-            if (!Connected)
-                return Fail(ERROR_SERVICE_NOT_ACTIVE);
+            if (!Load())
+                return false;
             State.Connections.Clear();
             return Save();
         }
@@ -182,37 +190,48 @@ namespace CSharp
             Connection conn = Find(id, false);
             if (conn == null)
                 return false;
-            State.Connections.Remove(conn);
+            State.Connections.RemoveAll(c => c.Id == id);
             Created.Remove(conn);
+            Pending.Remove(id);
             return Save();
         }
 
         public static bool Add_Connection_Service(long id)
         {
-            if (!Connected)
-                return Fail(ERROR_SERVICE_NOT_ACTIVE);
+            if (!Load())
+                return false;
             Connection conn = Created.FirstOrDefault(c => c.Id == id);
             if (conn == null)
                 return Fail(ERROR_NOT_FOUND);
             object port_name;
-            conn.Pending.TryGetValue("port.name", out port_name);
+            Pending_Of(id).TryGetValue("port.name", out port_name);
             if (State.Connections.Any(c => c.Params.ContainsKey("port.name") && Equals(c.Params["port.name"], port_name)))
                 return Fail(ERROR_ALREADY_EXISTS);
             Created.Remove(conn);
             State.Connections.Add(conn);
             conn.Started = true;
-            return Apply_Connection(id);
+            return Apply(conn);
         }
 
         public static bool Apply_Connection(long id)
         {
             Connection conn = Find(id, true);
-            if (conn == null)
-                return false;
-            foreach (var pair in conn.Pending)
+            return conn != null && Apply(conn);
+        }
+
+        private static bool Apply(Connection conn)
+        {
+            foreach (var pair in Pending_Of(conn.Id))
                 conn.Params[pair.Key] = pair.Value;
-            conn.Pending.Clear();
+            Pending.Remove(conn.Id);
             return Save();
+        }
+
+        private static Dictionary<string, object> Pending_Of(long id)
+        {
+            if (!Pending.ContainsKey(id))
+                Pending[id] = new Dictionary<string, object>();
+            return Pending[id];
         }
 
         public static bool Start_Stop_Connection(long id, bool start)
@@ -229,7 +248,7 @@ namespace CSharp
             Connection conn = Find(id, false);
             if (conn == null)
                 return false;
-            conn.Pending[(string)tag] = val;
+            Pending_Of(id)[(string)tag] = val;
             return true;
         }
 

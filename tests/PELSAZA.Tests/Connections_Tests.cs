@@ -1,0 +1,125 @@
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CSharp;
+using Xunit;
+
+namespace PELSAZA.Tests
+{
+    public class Connections_Tests : Main_Window_Test
+    {
+        [Fact]
+        public void Refresh_Lists_The_Services_Connections()
+        {
+            Assert.True(Add_Connection("COM7", "127.0.0.1", "4001", "19200,E,7,2"));
+
+            Ui.Click(Main, "Refresh");
+
+            Assert.Equal(1, Rows.Items.Count);
+            string[] row = Row(0);
+            Assert.Equal("COM7", row[0]);
+            Assert.Equal("TELNET", row[1]);
+            Assert.Equal("Offline", row[2]);
+            Assert.Equal("127.0.0.1:4001", row[3]);
+            Assert.Equal("19200,E,7,2", row[5]);
+            Assert.Empty(Log);
+        }
+
+        [Fact]
+        public void Edit_Changes_The_Selected_Connection()
+        {
+            Add_Connection("COM4", "127.0.0.1", "4001", "9600,N,8,1");
+            Ui.Click(Main, "Refresh");
+            Select_Row(0);
+
+            Ui.Answering(() => Ui.Click(Main, "btn_Edit"),
+                Ui.Dialog<EditForm2>(edit =>
+                {
+                    Ui.Get<ComboBox>(edit, "comboBox_Baud_Rate").SelectedItem = "115200";
+                    Ui.Click(edit, "btn_Apply_Changes");
+                }),
+                Ui.Message("Settings consistency reminder!"),
+                Ui.Empty_Packet_Mode_Boxes());
+
+            Assert.Equal("115200,N,8,1", Param(Service_Ids()[0], "port.settings"));
+            Assert.Equal("115200,N,8,1", Row(0)[5]);
+        }
+
+        [Fact]
+        public void Edit_Old_Edits_The_Selected_Tree_Connection()
+        {
+            Add_Connection("COM4", "127.0.0.1", "4001", "9600,N,8,1");
+            Add_Connection("COM9", "127.0.0.1", "4002", "9600,N,8,1");
+            Ui.Click(Main, "Refresh");
+            TreeView tree = Ui.Get<TreeView>(Main, "TreeView");
+            tree.SelectedNode = tree.Nodes["Client_COM9"].Nodes[0];
+
+            Ui.Answering(() => Ui.Click(Main, "Edit"),
+                Ui.Dialog<EditForm2>(edit =>
+                {
+                    Ui.Get<ComboBox>(edit, "comboBox_Parity").SelectedItem = "Odd";
+                    Ui.Click(edit, "btn_Apply_Changes");
+                }),
+                Ui.Message("Settings consistency reminder!"),
+                Ui.Empty_Packet_Mode_Boxes());
+
+            int[] ids = Service_Ids();
+            Assert.Equal("9600,N,8,1", Param(ids[0], "port.settings"));
+            Assert.Equal("9600,O,8,1", Param(ids[1], "port.settings"));
+        }
+
+        [Fact]
+        public void Delete_Removes_The_Selected_Connection()
+        {
+            Add_Connection("COM5", "127.0.0.1", "4001", "9600,N,8,1");
+            Add_Connection("COM6", "127.0.0.1", "4002", "9600,N,8,1");
+            Ui.Click(Main, "Refresh");
+            Select_Row(0);
+
+            Ui.Click(Main, "btn_Delete");
+
+            Assert.Equal(1, Rows.Items.Count);
+            Assert.Equal("COM6", Row(0)[0]);
+            Assert.Equal("COM6", Param(Service_Ids().Single(), "port.name"));
+        }
+
+        [Fact]
+        public void Delete_All_Empties_The_Service()
+        {
+            Add_Connection("COM5", "127.0.0.1", "4001", "9600,N,8,1");
+            Add_Connection("COM6", "127.0.0.1", "4002", "9600,N,8,1");
+
+            Ui.Click(Main, "DeleteAll");
+
+            Assert.Equal(0, Rows.Items.Count);
+            Assert.Empty(Service_Ids());
+        }
+
+        [Fact]
+        public void A_Second_Connection_On_A_COM_Port_Is_Refused()
+        {
+            Assert.True(Add_Connection("COM3", "127.0.0.1", "4001", "9600,N,8,1"));
+
+            Assert.False(Add_Connection("COM3", "127.0.0.2", "4001", "9600,N,8,1"));
+
+            Assert.EndsWith("sec_AddConnectionService[COM3] failed - " + Sec_Service.ERROR_ALREADY_EXISTS, Log.Single());
+            Assert.Equal("127.0.0.1", ((object[])((object[])Param(Service_Ids().Single(), "network.host"))[0])[0]);
+        }
+
+        [Fact]
+        public void Remove_Argument_Empties_The_Service_In_A_Later_Run()
+        {
+            Add_Connection("COM5", "127.0.0.1", "4001", "9600,N,8,1");
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "PELSAZA.exe") + "\" /r") { UseShellExecute = false };
+            start.EnvironmentVariables["SEC_STANDIN_FILE"] = Service_File;
+
+            using (Process run = Process.Start(start))
+                Assert.True(run.WaitForExit(60000));
+
+            Ui.Click(Main, "Refresh");
+            Assert.Empty(Service_Ids());
+            Assert.DoesNotContain("Params", File.ReadAllText(Service_File));
+        }
+    }
+}
