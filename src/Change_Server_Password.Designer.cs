@@ -94,7 +94,7 @@ namespace CSharp
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Change_Server_Password";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Change Server Password";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -105,7 +105,7 @@ namespace CSharp
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "LogInForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Log in to Serial Device Server";
             this.ResumeLayout(false);
             this.PerformLayout();

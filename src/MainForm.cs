@@ -672,7 +672,9 @@ namespace CSharp
 
         public string GetLocalIpAddress()
         {
-            string ret_IP;
+            string ret_IP = Environment.GetEnvironmentVariable("SDS_LOCAL_IP");
+            if (!String.IsNullOrEmpty(ret_IP))
+                return ret_IP;
             using (Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
             {
                 try
@@ -2126,7 +2128,7 @@ namespace CSharp
                     var ser_proto = this_ser_info[0];
 
                     if (ser_proto != "TNS" && ser_proto != "TPS")
-                        break;
+                        continue;
 
                     temp_DeviceSettings["Conn_Name"] = "Client_COM" + this_ser_info[3];
                     temp_DeviceSettings["Conn_Type"] = "Client";

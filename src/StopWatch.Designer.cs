@@ -42,7 +42,7 @@ namespace CSharp
             this.Controls.Add(this.lbl_Remain_Seconds);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "StopWatch";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Restarting Server";
             this.ResumeLayout(false);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -40,9 +41,25 @@ namespace PELSAZA.Tests
             public int Times = 1;
         }
 
-        public static Step Dialog<T>(Action<T> act) where T : Form
+        public static Step Dialog<T>(Action<T> act, Func<T, bool> ready = null) where T : Form
         {
-            return new Step { Match = f => f is T, Act = f => act((T)f) };
+            return new Step { Match = f => f is T && (ready == null || ready((T)f)), Act = f => act((T)f) };
+        }
+
+        /// <summary>
+        /// Answers a file dialog with the path, as a person types it and presses Open or Save.
+        /// </summary>
+        public static Step File_Dialog(string path)
+        {
+            return new Step
+            {
+                Match = f => f.GetType().Name == "DialogForm",
+                Act = f =>
+                {
+                    f.Controls.OfType<ComboBox>().Single(c => c.TabIndex == 1).Text = path;
+                    ((Button)f.AcceptButton).PerformClick();
+                }
+            };
         }
 
         public static Step Message(string caption, DialogResult answer = DialogResult.OK, int times = 1)
@@ -173,6 +190,82 @@ namespace PELSAZA.Tests
             object ids = null;
             Assert.True(MainForm.sec_GetConnectionsList(ref ids));
             return ((object[])ids).Cast<int>().ToArray();
+        }
+    }
+}
+
+namespace PELSAZA.Tests
+{
+    /// <summary>
+    /// The main window with the device server stand-in of stubs/SdsDevice running.
+    /// </summary>
+    public class Device_Test : Main_Window_Test
+    {
+        Process Devices;
+
+        public Device_Test()
+        {
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SdsDevice.exe") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            Devices = Process.Start(start);
+            Assert.Equal("ready", Devices.StandardOutput.ReadLine());
+        }
+
+        public override void Dispose()
+        {
+            Devices.Kill();
+            Devices.WaitForExit();
+            base.Dispose();
+        }
+
+        protected string[] Servers { get { return Ui.Get<ListBox>(Main, "listBox_Remote_Servers").Items.Cast<string>().ToArray(); } }
+
+        protected void Search_And_Select(string ip)
+        {
+            Ui.Click(Main, "btn_Auto_Search");
+            Ui.Get<ListBox>(Main, "listBox_Remote_Servers").SelectedItem = ip;
+        }
+
+        protected static Ui.Step Log_In(string password)
+        {
+            return Ui.Dialog<LogInForm>(login =>
+            {
+                Ui.Get<TextBox>(login, "textBox_Login_Password").Text = password;
+                Ui.Click(login, "btn_OK");
+            });
+        }
+
+        /// <summary>
+        /// The Config_SDS window once it shows the server's settings.
+        /// </summary>
+        protected static Ui.Step Configured(Action<Config_SDS> act)
+        {
+            return Ui.Dialog(act, config => Ui.Get<ListView>(config, "listView_SDS_Devices").Items.Count > 0 && Ui.Get<Button>(config, "btn_Logout").Enabled);
+        }
+
+        /// <summary>
+        /// Configure in App on the selected server: logs in, and gives what the window shows.
+        /// </summary>
+        protected List<Dictionary<string, string>> Shown_Settings(string password = "admin")
+        {
+            List<Dictionary<string, string>> shown = null;
+            Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
+                Log_In(password),
+                Configured(config =>
+                {
+                    shown = Ui.Get<List<Dictionary<string, string>>>(config, "SDS_Settings");
+                    Ui.Click(config, "btn_Logout");
+                }));
+            return shown;
+        }
+
+        protected static string[][] Port_Rows(Config_SDS config)
+        {
+            return Ui.Get<ListView>(config, "listView_SDS_Devices").Items.Cast<ListViewItem>()
+                .Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
         }
     }
 }
