@@ -470,8 +470,16 @@ namespace CSharp
         {
             listView_Main.Items.Clear();
             RefreshTree();
-            Device_List = Device_List.OrderBy(d => d["COM_Digits"]).ToList();
+            Sort_Device_List();
             Display_Device_List();
+        }
+
+        private void Sort_Device_List()
+        {
+            // Conn_Settings_List keeps the order of Device_List, as both are read by row number
+            var order = Enumerable.Range(0, Device_List.Count).OrderBy(i => Device_List[i]["COM_Digits"]).ToList();
+            Device_List = order.Select(i => Device_List[i]).ToList();
+            Conn_Settings_List = order.Select(i => Conn_Settings_List[i]).ToList();
         }
 
         private void Delete_Click(object sender, EventArgs e)
@@ -1159,8 +1167,12 @@ namespace CSharp
 
             objection = "port.sendmode.mode";
             val = Conn_Data.i_port_sendmode_mode;
+            bRet = sec_SetParam(id, ref objection, ref val);
+
             objection = "port.sendmode.param";
             val = Conn_Data.i_port_sendmode_param;
+            bRet = sec_SetParam(id, ref objection, ref val);
+
             objection = "port.buffer.enable";
             val = Conn_Data.i_port_buffer_enable;
             bRet = sec_SetParam(id, ref objection, ref val);
@@ -1396,8 +1408,12 @@ namespace CSharp
 
                 objection = "port.sendmode.mode";
                 val = Conn_Data.i_port_sendmode_mode;
+                sec_SetParam(id, ref objection, ref val);
+
                 objection = "port.sendmode.param";
                 val = Conn_Data.i_port_sendmode_param;
+                sec_SetParam(id, ref objection, ref val);
+
                 objection = "port.buffer.enable";
                 val = Conn_Data.i_port_buffer_enable;
                 sec_SetParam(id, ref objection, ref val);
@@ -1575,7 +1591,7 @@ namespace CSharp
 
             SearchAllServers();
             RefreshTree();
-            Device_List = Device_List.OrderBy(d => d["COM_Digits"]).ToList();
+            Sort_Device_List();
             Display_Device_List();
         }
 
@@ -1675,7 +1691,7 @@ namespace CSharp
             SearchSingleServer(search_ip);
 
             RefreshTree();
-            Device_List = Device_List.OrderBy(d => d["COM_Digits"]).ToList();
+            Sort_Device_List();
             Display_Device_List();
         }
 

@@ -121,5 +121,63 @@ namespace PELSAZA.Tests
             Assert.Empty(Service_Ids());
             Assert.DoesNotContain("Params", File.ReadAllText(Service_File));
         }
+
+        [Fact]
+        public void Rows_Sorted_By_COM_Number_Keep_Their_Own_Settings()
+        {
+            Add_Connection("COM5", "127.0.0.1", "4001", "9600,N,8,1");
+            Add_Connection("COM3", "127.0.0.1", "4002", "19200,E,7,2");
+            Ui.Click(Main, "Refresh");
+            Select_Row(0);
+            string baud = null;
+
+            Ui.Answering(() => Ui.Click(Main, "btn_Edit"),
+                Ui.Dialog<EditForm2>(edit =>
+                {
+                    baud = Ui.Get<ComboBox>(edit, "comboBox_Baud_Rate").Text;
+                    Ui.Click(edit, "btn_Apply_Changes");
+                }),
+                Ui.Message("Settings consistency reminder!"),
+                Ui.Empty_Packet_Mode_Boxes());
+
+            Assert.Equal("19200", baud);
+            Assert.Equal(new[] { "COM3", "19200,E,7,2" }, new[] { Row(0)[0], Row(0)[5] });
+            Assert.Equal(new[] { "COM5", "9600,N,8,1" }, new[] { Row(1)[0], Row(1)[5] });
+            Assert.Equal("19200,E,7,2", Param(Service_Ids()[1], "port.settings"));
+        }
+
+        [Fact]
+        public void Edit_Stores_The_Packet_Send_Mode()
+        {
+            Add_Connection("COM4", "127.0.0.1", "4001", "9600,N,8,1");
+            Ui.Click(Main, "Refresh");
+            Select_Row(0);
+            bool pause = false;
+            string pause_ms = null;
+
+            Ui.Answering(() => Ui.Click(Main, "btn_Edit"),
+                Ui.Dialog<EditForm2>(edit =>
+                {
+                    Ui.Get<CheckBox>(edit, "checkBox_Edit_Advanced_Settings").Checked = true;
+                    Ui.Get<TextBox>(edit, "textBox_Add_Pause").Text = "100";
+                    Ui.Get<CheckBox>(edit, "checkBox_Add_Pause").Checked = true;
+                    Ui.Click(edit, "btn_Apply_Changes");
+                }),
+                Ui.Message("Settings consistency reminder!"),
+                Ui.Empty_Packet_Mode_Boxes());
+            Select_Row(0);
+            Ui.Answering(() => Ui.Click(Main, "btn_Edit"),
+                Ui.Dialog<EditForm2>(edit =>
+                {
+                    pause = Ui.Get<CheckBox>(edit, "checkBox_Add_Pause").Checked;
+                    pause_ms = Ui.Get<TextBox>(edit, "textBox_Add_Pause").Text;
+                    Ui.Click(edit, "btn_Discard_Changes");
+                }),
+                Ui.Empty_Packet_Mode_Boxes(3));
+
+            Assert.True(pause);
+            Assert.Equal("100", pause_ms);
+            Assert.Equal(new object[] { 1, 100 }, new[] { Param(Service_Ids()[0], "port.sendmode.mode"), Param(Service_Ids()[0], "port.sendmode.param") });
+        }
     }
 }

@@ -273,7 +273,7 @@ namespace PELSAZA.Tests
         }
 
         [Fact]
-        public void Import_Settings_Refuses_A_Bad_Value()
+        public void Import_Settings_Stops_At_A_Refused_Value()
         {
             Search_And_Select("127.0.0.1");
             string exported = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
@@ -284,14 +284,14 @@ namespace PELSAZA.Tests
                 Configured(config =>
                 {
                     Ui.Click(config, "btn_Export_Settings");
-                    File.WriteAllText(imported, File.ReadAllText(exported).Replace("\"SDS-A\"", "\"Imported\"").Replace("\"COM5\"", "\"COM0\""));
+                    File.WriteAllText(imported, File.ReadAllText(exported).Replace("\"SDS-A\"", "\"Imported\"").Replace("\"TELNET_S\"", "\"BOGUS\""));
                     Ui.Click(config, "btn_Import_Settings");
                     Ui.Click(config, "btn_Logout");
                 }),
                 Ui.File_Dialog(exported),
                 Ui.File_Dialog(imported),
                 Ui.Message("Overwriting the current settings", DialogResult.Yes),
-                Ui.Message("Port 3: COM Port Number Check Error!"));
+                Ui.Message("Port 1: Network Mode Check Error!"));
 
             Assert.Equal("SDS-A", Shown_Settings()[0]["Host_Name"]);
             File.Delete(exported);
