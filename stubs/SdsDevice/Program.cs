@@ -222,7 +222,7 @@ namespace SdsDevice
                 using (client)
                 {
                     NetworkStream stream = client.GetStream();
-                    stream.ReadTimeout = 10000;
+                    stream.ReadTimeout = 5000;
                     try
                     {
                         restart = Serve_Command(stream);
@@ -358,8 +358,13 @@ namespace SdsDevice
                     int count;
                     try
                     {
-                        while (received < length && (count = stream.Read(buffer, 0, (int)Math.Min(buffer.Length, length - received))) > 0)
+                        // waits for the upload to begin, even when it is said to be empty
+                        do
+                        {
+                            count = stream.Read(buffer, 0, (int)Math.Max(1, Math.Min(buffer.Length, length - received)));
                             received += count;
+                        }
+                        while (count > 0 && received < length);
                     }
                     catch (IOException)
                     {

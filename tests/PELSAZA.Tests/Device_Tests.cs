@@ -64,6 +64,20 @@ namespace PELSAZA.Tests
         }
 
         [Fact]
+        public void Disconnect_And_Connect_Switch_The_Selected_Connection()
+        {
+            Search_And_Select("127.0.0.2");
+            Ui.Click(Main, "btn_Add_Selected_Server");
+            Select_Row(0);
+
+            Ui.Click(Main, "btn_Disconnect");
+            Assert.Equal("Disconnected", Row(0)[2]);
+
+            Ui.Click(Main, "btn_Connect");
+            Assert.Equal("Connected", Row(0)[2]);
+        }
+
+        [Fact]
         public void Add_All_Servers_Adds_Every_Servers_Telnet_And_TCP_Server_Ports()
         {
             Ui.Click(Main, "btn_Auto_Search");
@@ -77,6 +91,42 @@ namespace PELSAZA.Tests
 
     public class Configure_Tests : Device_Test
     {
+        [Fact]
+        public void A_Remembered_Password_Logs_In_Without_Asking()
+        {
+            Search_And_Select("127.0.0.2");
+
+            Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
+                Ui.Dialog<LogInForm>(login =>
+                {
+                    Ui.Get<CheckBox>(login, "checkBox_Remember_Password").Checked = true;
+                    Ui.Click(login, "btn_OK");
+                }),
+                Configured(config => Ui.Click(config, "btn_Logout")));
+
+            Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
+                Configured(config => Ui.Click(config, "btn_Logout")));
+        }
+
+        [Fact]
+        public void Submitting_A_New_IP_Address_Moves_The_Server()
+        {
+            Search_And_Select("127.0.0.2");
+
+            Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
+                Log_In("admin"),
+                Configured(config =>
+                {
+                    Ui.Get<TextBox>(config, "textBox_IP_Address").Text = "127.0.0.3";
+                    config.ValidateChildren();
+                    Ui.Click(config, "btn_Submit");
+                }),
+                Ui.Message("Restarting Server is rquired.", DialogResult.Yes),
+                Ui.Dialog<StopWatch>(wait => wait.Close()));
+
+            Assert.Equal(new[] { "127.0.0.1", "127.0.0.3" }, Servers);
+        }
+
         [Fact]
         public void Configure_In_App_Logs_In_And_Shows_The_Server()
         {
@@ -245,6 +295,23 @@ namespace PELSAZA.Tests
         }
 
         [Fact]
+        public void Update_Firmware_Refuses_An_Empty_File()
+        {
+            Search_And_Select("127.0.0.1");
+            string firmware = Path.GetTempFileName();
+
+            Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
+                Log_In("admin"),
+                Configured(config => Ui.Click(config, "btn_Update_Firmware")),
+                Ui.Message("Firmware Update Warning", DialogResult.Yes),
+                Ui.File_Dialog(firmware),
+                Ui.Message("Invalid Firmware File!"),
+                Configured(config => Ui.Click(config, "btn_Logout")));
+
+            File.Delete(firmware);
+        }
+
+        [Fact]
         public void Export_Settings_Writes_What_Import_Settings_Submits()
         {
             Search_And_Select("127.0.0.1");
@@ -273,22 +340,29 @@ namespace PELSAZA.Tests
         }
 
         [Fact]
-        public void Import_Settings_Stops_At_A_Refused_Value()
+        public void Import_Settings_Refuses_Another_Model_And_Stops_At_A_Refused_Value()
         {
             Search_And_Select("127.0.0.1");
             string exported = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
             string imported = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
+            string other_model = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
 
             Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
                 Log_In("admin"),
                 Configured(config =>
                 {
                     Ui.Click(config, "btn_Export_Settings");
-                    File.WriteAllText(imported, File.ReadAllText(exported).Replace("\"SDS-A\"", "\"Imported\"").Replace("\"TELNET_S\"", "\"BOGUS\""));
+                    string settings = File.ReadAllText(exported).Replace("\"SDS-A\"", "\"Imported\"");
+                    File.WriteAllText(other_model, settings.Replace("\"0201\"", "\"0101\""));
+                    File.WriteAllText(imported, settings.Replace("\"TELNET_S\"", "\"BOGUS\""));
+                    Ui.Click(config, "btn_Import_Settings");
                     Ui.Click(config, "btn_Import_Settings");
                     Ui.Click(config, "btn_Logout");
                 }),
                 Ui.File_Dialog(exported),
+                Ui.File_Dialog(other_model),
+                Ui.Message("Overwriting the current settings", DialogResult.Yes),
+                Ui.Message("Incorrect Product ID (PID)!"),
                 Ui.File_Dialog(imported),
                 Ui.Message("Overwriting the current settings", DialogResult.Yes),
                 Ui.Message("Port 1: Network Mode Check Error!"));
@@ -296,6 +370,7 @@ namespace PELSAZA.Tests
             Assert.Equal("SDS-A", Shown_Settings()[0]["Host_Name"]);
             File.Delete(exported);
             File.Delete(imported);
+            File.Delete(other_model);
         }
     }
 }
