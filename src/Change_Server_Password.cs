@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace CSharp
@@ -18,18 +17,6 @@ namespace CSharp
         public string New_Password
         {
             get { return textBox_New_Password.Text; }
-        }
-
-        private void btn_OK_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void btn_Cancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
         }
     }
 }

@@ -75,7 +75,7 @@ namespace CSharp
             this.btn_OK.TabIndex = 5;
             this.btn_OK.Text = "OK";
             this.btn_OK.UseVisualStyleBackColor = true;
-            this.btn_OK.Click += new System.EventHandler(this.btn_OK_Click);
+            this.btn_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
             // btn_Cancel
             // 
@@ -85,7 +85,7 @@ namespace CSharp
             this.btn_Cancel.TabIndex = 6;
             this.btn_Cancel.Text = "Cancel";
             this.btn_Cancel.UseVisualStyleBackColor = true;
-            this.btn_Cancel.Click += new System.EventHandler(this.btn_Cancel_Click);
+            this.btn_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // LogInForm
             // 

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace CSharp
@@ -26,18 +25,6 @@ namespace CSharp
         public bool Login_Remember_Password
         {
             get { return checkBox_Remember_Password.Checked; }
-        }
-
-        private void btn_OK_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void btn_Cancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
         }
     }
 }
