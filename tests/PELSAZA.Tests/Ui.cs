@@ -84,12 +84,13 @@ namespace PELSAZA.Tests
         {
             int next = 0;
             var unexpected = new List<string>();
+            bool queued = false;
             DateTime since = DateTime.Now;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                if (top == null)
+                if (top == null || queued)
                     return;
                 if (next < steps.Length && steps[next].Match(top))
                 {
@@ -99,7 +100,12 @@ namespace PELSAZA.Tests
                         next++;
                     // Out of the tick: Mono fires no tick of a timer whose tick is running, and
                     // the step may open the next dialog.
-                    top.BeginInvoke(new Action(() => step.Act(top)));
+                    queued = true;
+                    top.BeginInvoke(new Action(() =>
+                    {
+                        queued = false;
+                        step.Act(top);
+                    }));
                 }
                 else if (DateTime.Now - since > TimeSpan.FromSeconds(20))
                 {
