@@ -315,8 +315,8 @@ namespace PELSAZA.Tests
         public void Export_Settings_Writes_What_Import_Settings_Submits()
         {
             Search_And_Select("127.0.0.1");
-            string exported = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
-            string imported = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
+            string exported = Temp_Json();
+            string imported = Temp_Json();
             string host = null;
 
             Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
@@ -343,9 +343,9 @@ namespace PELSAZA.Tests
         public void Import_Settings_Refuses_Another_Model_And_Stops_At_A_Refused_Value()
         {
             Search_And_Select("127.0.0.1");
-            string exported = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
-            string imported = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
-            string other_model = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
+            string exported = Temp_Json();
+            string imported = Temp_Json();
+            string other_model = Temp_Json();
 
             Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
                 Log_In("admin"),

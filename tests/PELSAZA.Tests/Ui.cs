@@ -135,7 +135,12 @@ namespace PELSAZA.Tests
     public class Main_Window_Test : IDisposable
     {
         protected MainForm Main;
-        protected string Service_File = Path.Combine(Path.GetTempPath(), "pelsaza_test_" + Guid.NewGuid().ToString("N") + ".json");
+        protected string Service_File = Temp_Json();
+
+        protected static string Temp_Json()
+        {
+            return Path.Combine(Path.GetTempPath(), "pelsaza_test_" + Guid.NewGuid().ToString("N") + ".json");
+        }
 
         public Main_Window_Test()
         {
