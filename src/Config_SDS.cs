@@ -224,6 +224,8 @@ namespace CSharp
         {
 
             Connect_Server();
+            if (netStream == null)
+                return;
             Disable_All_Buttons();
 
             /****************************************************/
@@ -425,8 +427,11 @@ namespace CSharp
         {
             // Close NetworkStrean and TCP/IP client
 
-            netStream.Close();
-            tcpClient.Close();
+            if (netStream != null)
+            {
+                netStream.Close();
+                tcpClient.Close();
+            }
 
             if (Closed_Reason == "LOGIN ERROR")
                 this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -1319,12 +1324,14 @@ namespace CSharp
 
         private void textBox_Host_Name_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            SDS_Settings[0]["Host_Name"] = textBox_Host_Name.Text;
+            if (SDS_Settings.Count > 0)
+                SDS_Settings[0]["Host_Name"] = textBox_Host_Name.Text;
         }
 
         private void textBox_Location_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            SDS_Settings[0]["Location"] = textBox_Location.Text;
+            if (SDS_Settings.Count > 0)
+                SDS_Settings[0]["Location"] = textBox_Location.Text;
         }
 
         private void listView_SDS_Devices_MouseDoubleClick(object sender, MouseEventArgs e)

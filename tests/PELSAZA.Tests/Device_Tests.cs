@@ -164,9 +164,23 @@ namespace PELSAZA.Tests
                     shown = Port_Rows(config).Length;
                     config.Close();
                 }),
-                Ui.Message("Subnet Mask Error"), Ui.Message("Gateway Address Error"), Ui.Message("IP Address Error"));
+                Ui.Empty_Address_Boxes(2));
 
             Assert.Equal(0, shown);
+            Assert_Main_Window_Works();
+        }
+
+        [Fact]
+        public void Configure_In_App_Returns_To_The_Main_Window_From_An_Unreachable_Server()
+        {
+            Search_And_Select("127.0.0.1");
+
+            Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
+                Log_In("admin", "127.0.0.9"),
+                Ui.Message("Connecting to 127.0.0.9", DialogResult.Cancel),
+                Ui.Empty_Address_Boxes(2));
+
+            Assert_Main_Window_Works();
         }
 
         [Fact]

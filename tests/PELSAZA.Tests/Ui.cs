@@ -77,6 +77,16 @@ namespace PELSAZA.Tests
         }
 
         /// <summary>
+        /// Config_SDS with no settings read: Mono validates every field of it each time it is
+        /// closed, and its three empty address boxes report an error each.
+        /// </summary>
+        public static Step Empty_Address_Boxes(int closes)
+        {
+            var captions = new[] { "Subnet Mask Error", "Gateway Address Error", "IP Address Error" };
+            return new Step { Match = f => f.GetType().Name == "MessageBoxForm" && captions.Contains(f.Text), Act = f => f.DialogResult = DialogResult.OK, Times = 3 * closes };
+        }
+
+        /// <summary>
         /// Runs the action and answers the dialogs it opens with the steps, in order. A dialog
         /// that no step expects is cancelled after a while, and the test fails.
         /// </summary>
@@ -240,10 +250,12 @@ namespace PELSAZA.Tests
             Ui.Get<ListBox>(Main, "listBox_Remote_Servers").SelectedItem = ip;
         }
 
-        protected static Ui.Step Log_In(string password)
+        protected static Ui.Step Log_In(string password, string ip = null)
         {
             return Ui.Dialog<LogInForm>(login =>
             {
+                if (ip != null)
+                    Ui.Get<TextBox>(login, "textBox_Login_IP").Text = ip;
                 Ui.Get<TextBox>(login, "textBox_Login_Password").Text = password;
                 Ui.Click(login, "btn_OK");
             });
@@ -271,6 +283,18 @@ namespace PELSAZA.Tests
                     Ui.Click(config, "btn_Logout");
                 }));
             return shown;
+        }
+
+        /// <summary>
+        /// The main window is still open: it searches, and Configure in App logs in.
+        /// </summary>
+        protected void Assert_Main_Window_Works()
+        {
+            Assert.False(Main.IsDisposed);
+            Assert.True(Main.Visible);
+            Search_And_Select("127.0.0.2");
+            Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, Servers);
+            Assert.Equal("SDS-B", Shown_Settings()[0]["Host_Name"]);
         }
 
         protected static string[][] Port_Rows(Config_SDS config)
