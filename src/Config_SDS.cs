@@ -437,7 +437,6 @@ namespace CSharp
                 this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             else
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.Close();
 
         }
 

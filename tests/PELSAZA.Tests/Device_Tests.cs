@@ -164,7 +164,7 @@ namespace PELSAZA.Tests
                     shown = Port_Rows(config).Length;
                     config.Close();
                 }),
-                Ui.Empty_Address_Boxes(2));
+                Ui.Empty_Address_Boxes());
 
             Assert.Equal(0, shown);
             Assert_Main_Window_Works();
@@ -178,7 +178,7 @@ namespace PELSAZA.Tests
             Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
                 Log_In("admin", "127.0.0.9"),
                 Ui.Message("Connecting to 127.0.0.9", DialogResult.Cancel),
-                Ui.Empty_Address_Boxes(2));
+                Ui.Empty_Address_Boxes());
 
             Assert_Main_Window_Works();
         }

@@ -77,14 +77,14 @@ namespace PELSAZA.Tests
         }
 
         /// <summary>
-        /// Config_SDS with no settings read: Mono validates every field of it each time it is
-        /// closed, and its three empty address boxes report an error each, in this order.
+        /// Config_SDS with no settings read: Mono validates every field of it when it is
+        /// closed, and its three empty address boxes report an error each, once, in this order.
         /// </summary>
-        public static Step Empty_Address_Boxes(int closes)
+        public static Step Empty_Address_Boxes()
         {
             var captions = new[] { "Subnet Mask Error", "Gateway Address Error", "IP Address Error" };
-            var step = new Step { Act = f => f.DialogResult = DialogResult.OK, Times = 3 * closes };
-            step.Match = f => f.GetType().Name == "MessageBoxForm" && f.Text == captions[(3 * closes - step.Times) % 3];
+            var step = new Step { Act = f => f.DialogResult = DialogResult.OK, Times = 3 };
+            step.Match = f => f.GetType().Name == "MessageBoxForm" && f.Text == captions[3 - step.Times];
             return step;
         }
 
