@@ -999,7 +999,7 @@ namespace CSharp
 
 
             int Number_of_ports = Convert.ToInt32(SDS_Settings[0]["Number_of_Ports"]);
-            for (int Port_No = 1; status && Port_No < Number_of_ports + 1; Port_No++)
+            for (int Port_No = 1; Port_No < Number_of_ports + 1; Port_No++)
             {
                 foreach (var key in SDS_Settings_Copy[Port_No].Keys.ToArray())
                 {
