@@ -90,7 +90,8 @@ namespace PELSAZA.Tests
 
         /// <summary>
         /// Runs the action and answers the dialogs it opens with the steps, in order. A dialog
-        /// that no step expects is cancelled after a while, and the test fails.
+        /// that no step expects is cancelled after a while, and the test fails, as it does when a
+        /// step throws.
         /// </summary>
         public static void Answering(Action action, params Step[] steps)
         {
@@ -116,7 +117,15 @@ namespace PELSAZA.Tests
                     top.BeginInvoke(new Action(() =>
                     {
                         queued = false;
-                        step.Act(top);
+                        try
+                        {
+                            step.Act(top);
+                        }
+                        catch (Exception ex)
+                        {
+                            // the window's message loop would swallow it
+                            unexpected.Add(ex.GetType().Name + " in " + top.GetType().Name);
+                        }
                     }));
                 }
                 else if (DateTime.Now - since > TimeSpan.FromSeconds(20))
