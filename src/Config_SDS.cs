@@ -7,6 +7,7 @@ using System.Security; // To handle Security errors.
 using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace CSharp
 {
@@ -363,11 +364,27 @@ namespace CSharp
             const int MAX_SIZE = 8192 + 1440;
             Byte[] array = new Byte[MAX_SIZE];
 
-            /* Read the data */
+            /* Read the data, until the reply is whole: a long one comes in more than one segment */
             if (netStream.CanRead)
             {
-                int byteCount = netStream.Read(array, 0, MAX_SIZE);
-                return Decrypt(array, byteCount);
+                int byteCount = 0;
+                while (true)
+                {
+                    int count = netStream.Read(array, byteCount, MAX_SIZE - byteCount);
+                    byteCount += count;
+                    string reply = Decrypt((Byte[])array.Clone(), byteCount);
+                    if (count == 0 || byteCount == MAX_SIZE)
+                        return reply;
+                    try
+                    {
+                        JToken.Parse(reply);
+                        return reply;
+                    }
+                    catch (JsonReaderException)
+                    {
+                        // not all of the reply has come yet
+                    }
+                }
             }
             return null;
         }
@@ -414,7 +431,11 @@ namespace CSharp
             }
             else
             {
+                // Only turning DHCP off proposes a gateway; a server read with DHCP off keeps its own
+                bool dhcp_was_on = SDS_Settings[0]["DHCP"].ToLower() == "enabled";
                 SDS_Settings[0]["DHCP"] = "Disabled";
+                if (!dhcp_was_on)
+                    return;
                 string[] sub_ip = SDS_Settings[0]["IP"].Split('.');
                 SDS_Settings[0]["Gateway"] = sub_ip[0] + "." +
                                                 sub_ip[1] + "." +
@@ -486,6 +507,8 @@ namespace CSharp
                 string File_Name = System.IO.Path.GetFileName(fileGet);
 
                 Connect_Server();
+                if (netStream == null)
+                    return;
 
                 /****************************************************/
                 /*      Web Client Connection : Update_Firmware     */
@@ -504,6 +527,14 @@ namespace CSharp
                 // Get reply
                 string reply = TCP_Read_String(netStream);
                 var cmd_reply = JsonConvert.DeserializeObject<Dictionary<string, string>>(reply);
+                if (cmd_reply["RETURN"] != "READY")
+                {
+                    MessageBox.Show("Failed to update the firmware!", "Firmware update error",
+                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    fs.Close();
+                    Disconnect_Server();
+                    return;
+                }
 
                 pbForm = new ProgressBar();
                 pbForm.Show();
@@ -617,6 +648,8 @@ namespace CSharp
                     return;
 
             Connect_Server();
+            if (netStream == null)
+                return;
 
             /****************************************************/
             /*      Web Client Connection : put_settings        */
@@ -670,6 +703,7 @@ namespace CSharp
             {
                 MessageBox.Show("Serevr Receive Error!", "Submit Error 02",
                                  MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Disconnect_Server();
                 return;
             }
 
@@ -736,6 +770,8 @@ namespace CSharp
                 return;
 
             Connect_Server();
+            if (netStream == null)
+                return;
 
             /********************************************************/
             /*      Web Client Connection : Change_Password         */
@@ -779,6 +815,9 @@ namespace CSharp
                 return;
             }
 
+            // Only a new address proposes a gateway; the server's own stays otherwise
+            if (SDS_Settings[0]["IP"] == textBox_IP_Address.Text)
+                return;
             SDS_Settings[0]["IP"] = textBox_IP_Address.Text;
             string[] sub_ip = SDS_Settings[0]["IP"].Split('.');
             SDS_Settings[0]["Gateway"] = sub_ip[0] + "." +
@@ -823,6 +862,8 @@ namespace CSharp
                 return;
 
             Connect_Server();
+            if (netStream == null)
+                return;
 
             /**********************************************************/
             /*      Web Client Connection : restore_default           */
@@ -1274,6 +1315,8 @@ namespace CSharp
                 return;
 
             Connect_Server();
+            if (netStream == null)
+                return;
 
             /**********************************************************/
             /*      Web Client Connection : reboot_server             */
@@ -1398,6 +1441,8 @@ namespace CSharp
             int port_no = int.Parse(port_string);
 
             Connect_Server();
+            if (netStream == null)
+                return;
 
             cmd_block.Clear();
             cmd_block.Add("CMD", "RECONN");

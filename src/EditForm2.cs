@@ -228,9 +228,8 @@ namespace CSharp
                 comboBox_Network_Mode.SelectedIndex = 1;
             }
             // Called directly so the mode rules apply even when SelectedIndex did not change. The
-            // handler also overwrites stored values before they are read further down. TELNET
-            // forces i_protocol_paired_enable and i_protocol_dynamic_enable to 1, and RAW forces
-            // both access fields to 4, so those controls load from the forced values.
+            // stored mode keeps its Telnet options and access fields; only a Proto_Type other
+            // than "TELNET" or "RAW" loads as RAW with both access fields set to 4.
             comboBox_Network_Mode_SelectedIndexChanged(this, null);
             textBox_Server_IP.Text = device["Server_IP"];
             textBox_Socket_Port.Text = device["Server_Soc_Port"];
@@ -426,9 +425,11 @@ namespace CSharp
             {
                 checkBox_Enable_Traffic_Encrypt.Checked = false;
             }
-            if (Conn_Data.s_proxy_auth_pwd != null &&
-                Conn_Data.s_proxy_auth_pwd != "")
+            // The password is filled before its box is checked, because the CheckedChanged
+            // handler stores that text as the authentication password.
+            if (Conn_Data.i_security_auth_enable == 1)
             {
+                textBox_Security_Password.Text = Conn_Data.s_security_auth_pwd;
                 checkBox_Security_Password.Checked = true;
                 textBox_Security_Password.Enabled = true;
             }
@@ -791,7 +792,9 @@ namespace CSharp
         private void comboBox_Network_Mode_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Proto_Type takes the item text, "TELNET" or "RAW", the same strings Load_Settings
-            // compares against.
+            // compares against. Only a change of mode resets that mode's options below; loading
+            // the stored mode keeps its stored options.
+            bool mode_changed = device["Proto_Type"] != comboBox_Network_Mode.Text;
             device["Proto_Type"] = comboBox_Network_Mode.Text;
             if (device["Proto_Type"] == "TELNET")
             {
@@ -799,8 +802,11 @@ namespace CSharp
                 checkBox_Alow_Changing_Local_Port_Settings.Enabled = Adv_Enabled;
                 // Switching to TELNET turns both Telnet options on, replacing any earlier choice
                 // in those boxes.
-                Conn_Data.i_protocol_paired_enable = 1;
-                Conn_Data.i_protocol_dynamic_enable = 1;
+                if (mode_changed)
+                {
+                    Conn_Data.i_protocol_paired_enable = 1;
+                    Conn_Data.i_protocol_dynamic_enable = 1;
+                }
                 label_Rcv_Data_From.Enabled = false;
                 comboBox_Rcv_Data_From.Enabled = false;
                 label_Send_Data_To.Enabled = false;
@@ -816,8 +822,11 @@ namespace CSharp
                 comboBox_Send_Data_To.Enabled = Adv_Enabled;
                 // Index 4 is "All" in both lists. Switching to RAW replaces any earlier receive or
                 // send choice.
-                Conn_Data.i_protocol_access_read = 4;
-                Conn_Data.i_protocol_access_write = 4;
+                if (mode_changed)
+                {
+                    Conn_Data.i_protocol_access_read = 4;
+                    Conn_Data.i_protocol_access_write = 4;
+                }
             }
         }
 
@@ -988,7 +997,7 @@ namespace CSharp
         {
             // send_mode and send_param reach Conn_Data only here. Every other edit was written
             // into device or Conn_Data by the handlers as the user made it. If no packet mode box
-            // was ever checked, send_mode is still 0.
+            // is checked, send_mode is 0.
             Conn_Data.i_port_sendmode_mode = send_mode;
             Conn_Data.i_port_sendmode_param = send_param;
             MessageBox.Show("Please note that the COM port settings (IP, Port, Network mode and serial port settings)" + " must be correctly matched with the settings on your server.", "Settings consistency reminder!",
@@ -1407,8 +1416,8 @@ namespace CSharp
         {
             // The four packet modes are exclusive: checking one unchecks the others. The direct
             // calls cover boxes that were already unchecked and so raise no event. The unchecked
-            // branches only disable their own text box, so these calls never recurse and never
-            // touch send_mode or send_param.
+            // branches only disable their own text box and clear send_mode when it is their own
+            // mode, so these calls never recurse and never touch send_param.
             if (checkBox_Add_Pause.Checked)
             {
                 send_mode = 1;
@@ -1425,6 +1434,8 @@ namespace CSharp
             else
             {
                 textBox_Add_Pause.Enabled = false;
+                if (send_mode == 1)
+                    send_mode = 0;
             }
         }
 
@@ -1448,6 +1459,8 @@ namespace CSharp
             else
             {
                 textBox_Before_Wait.Enabled = false;
+                if (send_mode == 2)
+                    send_mode = 0;
             }
         }
 
@@ -1459,7 +1472,9 @@ namespace CSharp
             int tmp;
             if (int.TryParse(textBox_Add_Pause.Text, out tmp))
             {
-                send_param = tmp;
+                // Only the selected mode's box sets the parameter.
+                if (checkBox_Add_Pause.Checked)
+                    send_param = tmp;
             }
             else
             {
@@ -1477,7 +1492,8 @@ namespace CSharp
             int tmp;
             if (int.TryParse(textBox_Before_Wait.Text, out tmp))
             {
-                send_param = tmp;
+                if (checkBox_Before_Wait.Checked)
+                    send_param = tmp;
             }
             else
             {
@@ -1515,6 +1531,8 @@ namespace CSharp
             else
             {
                 textBox_Send_When_Block_Reach.Enabled = false;
+                if (send_mode == 3)
+                    send_mode = 0;
             }
         }
 
@@ -1543,6 +1561,8 @@ namespace CSharp
             else
             {
                 textBox_Send_When_Rcv_Char.Enabled = false;
+                if (send_mode == 4)
+                    send_mode = 0;
             }
         }
 
@@ -1556,7 +1576,8 @@ namespace CSharp
             // cleared and send_param keeps its last value.
             if (int.TryParse(textBox_Send_When_Rcv_Char.Text, out tmp) && tmp >= 0 && tmp <= 255)
             {
-                send_param = tmp;
+                if (checkBox_Send_When_Rcv_Char.Checked)
+                    send_param = tmp;
             }
             else
             {
@@ -1589,7 +1610,8 @@ namespace CSharp
             int tmp;
             if (int.TryParse(textBox_Send_When_Block_Reach.Text, out tmp))
             {
-                send_param = tmp;
+                if (checkBox_Send_When_Block_Reach.Checked)
+                    send_param = tmp;
             }
             else
             {

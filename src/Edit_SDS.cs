@@ -196,33 +196,33 @@ namespace CSharp
             // Baud Rate
             if (!BAUD_RATE_TABLE.TryGetValue(delimitStr[0], out index))
             {
-                // Returning at the first unknown field leaves that combo box and every later one
-                // unselected.
-                return;
+                // An unknown field selects the first item, as unknown modes fall back to a
+                // default, so that every combo box holds a selection for Get_Serial_Settings.
+                index = 0;
             }
             comboBox_Baud_Rate.SelectedIndex = index;
             // Data Bits
             if (!DATA_BITS_TABLE.TryGetValue(delimitStr[1], out index))
             {
-                return;
+                index = 0;
             }
             comboBox_Data_Bits.SelectedIndex = index;
             // Parity
             if (!PARITY_TABLE.TryGetValue(delimitStr[2], out index))
             {
-                return;
+                index = 0;
             }
             comboBox_Parity.SelectedIndex = index;
             // Stop Bits
             if (!STOP_BITS_TABLE.TryGetValue(delimitStr[3], out index))
             {
-                return;
+                index = 0;
             }
             comboBox_Stop_Bits.SelectedIndex = index;
             // Flow Control
             if (!FLOW_CTL_TABLE.TryGetValue(delimitStr[4], out index))
             {
-                return;
+                index = 0;
             }
             comboBox_Flow_Control.SelectedIndex = index;
         }
@@ -323,10 +323,8 @@ namespace CSharp
         }
         private bool Get_Device_Settings()
         {
-            // network mode
-            string m = device["Net_Mode"] = Get_Net_Mode_String(comboBox_Network_Mode.SelectedIndex);
-            // m is already stored in device["Net_Mode"] before the UDP check below can return
-            // false.
+            // network mode, stored once the UDP check below has passed
+            string m = Get_Net_Mode_String(comboBox_Network_Mode.SelectedIndex);
             switch (m)
             {
                 case "DISABLED":
@@ -355,6 +353,7 @@ namespace CSharp
                     device["Dest_IP_Port"] = s.Trim();
                     break;
             }
+            device["Net_Mode"] = m;
 
             // Socket_Port
             device["Soc_Port"] = textBox_Socket_Port.Text;

@@ -336,6 +336,7 @@ namespace CSharp
                         if((int)((CONNECTION_TYPE)connType) == (int)CONNECTION_TYPE.CONNECTION_TYPE_SERVER)
                         {
                             sSerialPort_State = "Active connections: " + net_ActConns + " / " + net_MaxConns;
+                            iReal = Convert.ToInt32(net_ActConns);
                         }
                         else
                         {
@@ -1688,7 +1689,8 @@ namespace CSharp
 
             SearchAllServers();
             var search_ip = textBox_Search_IP.Text;
-            SearchSingleServer(search_ip);
+            if (IsValidIPv4(search_ip))
+                SearchSingleServer(search_ip);
 
             RefreshTree();
             Sort_Device_List();
@@ -1915,6 +1917,9 @@ namespace CSharp
             Add_Connection(out id, device_set, SDS_set);
 
             Refresh_Click(this, null);
+
+            if (listView_Main.Items.Count <= 0)
+                return;
 
             listView_Main.FocusedItem = listView_Main.Items[0];
             listView_Main.Items[0].Selected = true;

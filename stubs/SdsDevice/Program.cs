@@ -261,10 +261,17 @@ namespace SdsDevice
             }
         }
 
+        // A long message leaves in segments of 536 bytes, TCP's default segment size, a moment
+        // apart, as a small server's network stack sends it.
         static void Send(NetworkStream stream, object message)
         {
             byte[] data = Wire.Encrypt(JsonConvert.SerializeObject(message), Wire.CONFIG_KEY);
-            stream.Write(data, 0, data.Length);
+            for (int sent = 0; sent < data.Length; sent += 536)
+            {
+                if (sent > 0)
+                    Thread.Sleep(50);
+                stream.Write(data, sent, Math.Min(536, data.Length - sent));
+            }
         }
 
         static void Reply(NetworkStream stream, Dictionary<string, string> command, string result)

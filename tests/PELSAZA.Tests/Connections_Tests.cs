@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -161,6 +162,48 @@ namespace PELSAZA.Tests
                     Ui.Get<CheckBox>(edit, "checkBox_Edit_Advanced_Settings").Checked = true;
                     Ui.Get<TextBox>(edit, "textBox_Add_Pause").Text = "100";
                     Ui.Get<CheckBox>(edit, "checkBox_Add_Pause").Checked = true;
+                    // focus leaves the box of a mode that is not selected
+                    Ui.Get<TextBox>(edit, "textBox_Before_Wait").Text = "50";
+                    Ui.Call(edit, "textBox_Before_Wait_Validating", edit, new CancelEventArgs());
+                    Ui.Click(edit, "btn_Apply_Changes");
+                }),
+                Ui.Message("Settings consistency reminder!"),
+                Ui.Empty_Packet_Mode_Boxes(3));
+            Assert.Equal(new object[] { 1, 100 }, new[] { Param(Service_Ids()[0], "port.sendmode.mode"), Param(Service_Ids()[0], "port.sendmode.param") });
+            Select_Row(0);
+            Ui.Answering(() => Ui.Click(Main, "btn_Edit"),
+                Ui.Dialog<EditForm2>(edit =>
+                {
+                    pause = Ui.Get<CheckBox>(edit, "checkBox_Add_Pause").Checked;
+                    pause_ms = Ui.Get<TextBox>(edit, "textBox_Add_Pause").Text;
+                    Ui.Get<CheckBox>(edit, "checkBox_Edit_Advanced_Settings").Checked = true;
+                    Ui.Get<CheckBox>(edit, "checkBox_Add_Pause").Checked = false;
+                    Ui.Click(edit, "btn_Apply_Changes");
+                }),
+                Ui.Message("Settings consistency reminder!"),
+                Ui.Empty_Packet_Mode_Boxes());
+
+            Assert.True(pause);
+            Assert.Equal("100", pause_ms);
+            Assert.Equal(0, Param(Service_Ids()[0], "port.sendmode.mode"));
+        }
+
+        [Fact]
+        public void Edit_Keeps_The_Telnet_Options_And_The_Security_Password()
+        {
+            Add_Connection("COM4", "127.0.0.1", "4001", "9600,N,8,1");
+            Ui.Click(Main, "Refresh");
+            Select_Row(0);
+            bool notify = true, security = false;
+            string password = null;
+
+            Ui.Answering(() => Ui.Click(Main, "btn_Edit"),
+                Ui.Dialog<EditForm2>(edit =>
+                {
+                    Ui.Get<CheckBox>(edit, "checkBox_Edit_Advanced_Settings").Checked = true;
+                    Ui.Get<CheckBox>(edit, "checkBox_Notify_Remote_Host_Settings").Checked = false;
+                    Ui.Get<CheckBox>(edit, "checkBox_Security_Password").Checked = true;
+                    Ui.Get<TextBox>(edit, "textBox_Security_Password").Text = "pw1";
                     Ui.Click(edit, "btn_Apply_Changes");
                 }),
                 Ui.Message("Settings consistency reminder!"),
@@ -169,15 +212,20 @@ namespace PELSAZA.Tests
             Ui.Answering(() => Ui.Click(Main, "btn_Edit"),
                 Ui.Dialog<EditForm2>(edit =>
                 {
-                    pause = Ui.Get<CheckBox>(edit, "checkBox_Add_Pause").Checked;
-                    pause_ms = Ui.Get<TextBox>(edit, "textBox_Add_Pause").Text;
-                    Ui.Click(edit, "btn_Discard_Changes");
+                    Ui.Get<CheckBox>(edit, "checkBox_Edit_Advanced_Settings").Checked = true;
+                    notify = Ui.Get<CheckBox>(edit, "checkBox_Notify_Remote_Host_Settings").Checked;
+                    security = Ui.Get<CheckBox>(edit, "checkBox_Security_Password").Checked;
+                    password = Ui.Get<TextBox>(edit, "textBox_Security_Password").Text;
+                    Ui.Click(edit, "btn_Apply_Changes");
                 }),
-                Ui.Empty_Packet_Mode_Boxes(3));
+                Ui.Message("Settings consistency reminder!"),
+                Ui.Empty_Packet_Mode_Boxes());
 
-            Assert.True(pause);
-            Assert.Equal("100", pause_ms);
-            Assert.Equal(new object[] { 1, 100 }, new[] { Param(Service_Ids()[0], "port.sendmode.mode"), Param(Service_Ids()[0], "port.sendmode.param") });
+            Assert.False(notify);
+            Assert.True(security);
+            Assert.Equal("pw1", password);
+            int id = Service_Ids()[0];
+            Assert.Equal(new object[] { 0, 1, "pw1" }, new[] { Param(id, "protocol.paired.enable"), Param(id, "security.auth.enable"), Param(id, "security.auth.pwd") });
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -27,6 +28,11 @@ namespace PELSAZA.Tests
             Ui.Click(Main, "btn_Find_IP");
 
             Assert.Equal(new[] { "127.0.0.2" }, Servers);
+
+            Ui.Get<TextBox>(Main, "textBox_Search_IP").Text = "";
+            Ui.Click(Main, "btn_Find_IP");
+
+            Assert.Empty(Servers);
         }
 
         [Fact]
@@ -49,6 +55,12 @@ namespace PELSAZA.Tests
             Ui.Answering(() => Ui.Click(Main, "btn_Add"),
                 add("127.0.0.2"), Ui.Message("Settings consistency reminder!"), Ui.Empty_Packet_Mode_Boxes());
             Assert.Equal(new[] { "COM8", "TELNET", "Connected", "127.0.0.2:4001", "SDS-B", "9600,N,8,1", "RS232", "Reader" }, Row(0));
+
+            MainForm.sec_DisconnectService();
+            Ui.Answering(() => Ui.Click(Main, "btn_Add"),
+                add("127.0.0.2"), Ui.Message("Settings consistency reminder!"), Ui.Empty_Packet_Mode_Boxes());
+            Assert.Empty(Rows.Items);
+            Assert.Contains(Log, line => line.EndsWith("sec_CreateConnection[COM8] failed - " + Sec_Service.ERROR_SERVICE_NOT_ACTIVE));
         }
 
         [Fact]
@@ -86,6 +98,27 @@ namespace PELSAZA.Tests
 
             Assert.Equal(new[] { "COM3", "COM5", "COM6" }, Enumerable.Range(0, Rows.Items.Count).Select(i => Row(i)[0]));
             Assert.Equal("127.0.0.2:4001", Row(2)[3]);
+        }
+    }
+
+    public class Edit_SDS_Tests
+    {
+        [Fact]
+        public void A_Port_With_An_Unknown_Serial_Setting_Is_Saved()
+        {
+            var port = new Dictionary<string, string>
+            {
+                { "Port", "1" }, { "Net_Mode", "T_SERVER" }, { "Dest_IP_Port", "None" }, { "Soc_Port", "4001" },
+                { "Ser_Mode", "RS232" }, { "Ser_Settings", "76800-8-E-1-N" }, { "COM_No", "COM3" }, { "Descr", "Scale" }
+            };
+            using (var edit = new Edit_SDS("0201", port))
+            {
+                edit.Show();
+                Ui.Click(edit, "btn_OK");
+
+                Assert.Equal(DialogResult.OK, edit.DialogResult);
+            }
+            Assert.Equal("300-8-E-1-N", port["Ser_Settings"]);
         }
     }
 
@@ -184,6 +217,23 @@ namespace PELSAZA.Tests
         }
 
         [Fact]
+        public void Submit_Returns_To_The_Main_Window_From_An_Unreachable_Server()
+        {
+            Search_And_Select("127.0.0.2");
+
+            Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
+                Log_In("admin"),
+                Configured(config =>
+                {
+                    config.Config_IP = "127.0.0.9";
+                    Ui.Click(config, "btn_Submit");
+                }),
+                Ui.Message("Connecting to 127.0.0.9", DialogResult.Cancel));
+
+            Assert.True(Main.Visible);
+        }
+
+        [Fact]
         public void Editing_A_Port_Changes_The_Server()
         {
             Search_And_Select("127.0.0.1");
@@ -269,12 +319,13 @@ namespace PELSAZA.Tests
         public void Restore_Default_Gives_Back_The_First_Settings()
         {
             Search_And_Select("127.0.0.2");
-            string submitted = null;
+            string submitted = null, gateway = null;
 
             Ui.Answering(() => Ui.Click(Main, "btn_Config_In_App"),
                 Log_In("admin"),
                 Configured(config =>
                 {
+                    gateway = Ui.Get<TextBox>(config, "textBox_Gateway_Address").Text;
                     Ui.Get<TextBox>(config, "textBox_Host_Name").Text = "Renamed";
                     config.ValidateChildren();
                     Ui.Click(config, "btn_Submit");
@@ -285,6 +336,7 @@ namespace PELSAZA.Tests
                 Ui.Dialog<StopWatch>(wait => wait.Close()),
                 Ui.Message("Restore default OK"));
 
+            Assert.Equal("127.0.0.254", gateway);
             Assert.Equal("Renamed", submitted);
             Ui.Get<ListBox>(Main, "listBox_Remote_Servers").SelectedItem = "127.0.0.2";
             Assert.Equal("SDS-B", Shown_Settings()[0]["Host_Name"]);
