@@ -230,7 +230,7 @@ namespace PELSAZA.Tests
                 }),
                 Ui.Message("Connecting to 127.0.0.9", DialogResult.Cancel));
 
-            Assert.True(Main.Visible);
+            Assert_Main_Window_Works();
         }
 
         [Fact]
