@@ -543,11 +543,11 @@ namespace CSharp
         private bool ConnectionNameToID(string name, ref int id)
         {
             id = -1;
-            object objection = 0;
+            object id_List = 0;
 
-            if (sec_GetConnectionsList(ref objection) && objection != null && objection.GetType().IsArray)
+            if (sec_GetConnectionsList(ref id_List) && id_List != null && id_List.GetType().IsArray)
             {
-                object[] ids = (object[])objection;
+                object[] ids = (object[])id_List;
                 for (int i = 0; i < ids.Count(); i++)
                 {
                     object tag = "name";
@@ -1130,27 +1130,27 @@ namespace CSharp
 
         private bool Apply(int id, Dictionary<string, string> device, ConnectionData Conn_Data)
         {
-            object objection = 0;
+            object tag = 0;
             object val = 0;
 
             var iBuffer = 0;
 
-            objection = "name";
+            tag = "name";
             val = device["Conn_Name"];
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "port.name";
+            tag = "port.name";
             val = device["Port_Name"];
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "port.type";
+            tag = "port.type";
             val = device["Port_Type"];
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "port.stricted.enable";
+            tag = "port.stricted.enable";
             int.TryParse(device["Strict_Enabled"], out iBuffer);
             val = iBuffer;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
             object[] host_List = new object[1];
             object[] host_Pair = new object[2];
@@ -1158,173 +1158,173 @@ namespace CSharp
             host_Pair[0] = device["Server_IP"];
             host_Pair[1] = device["Server_Soc_Port"];
             host_List[0] = host_Pair;
-            objection = "network.host";
+            tag = "network.host";
             val = host_List;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.type";
+            tag = "protocol.type";
             val = device["Proto_Type"];
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "port.sendmode.mode";
+            tag = "port.sendmode.mode";
             val = Conn_Data.i_port_sendmode_mode;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "port.sendmode.param";
+            tag = "port.sendmode.param";
             val = Conn_Data.i_port_sendmode_param;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "port.buffer.enable";
+            tag = "port.buffer.enable";
             val = Conn_Data.i_port_buffer_enable;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "port.buffer.max";
+            tag = "port.buffer.max";
             val = Conn_Data.i_port_buffer_max;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "network.nagle.enable";
+            tag = "network.nagle.enable";
             val = Conn_Data.i_network_nagle_enable;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
 
 
             //Add all tags
 
-            objection = "port.settings";
+            tag = "port.settings";
             val = Conn_Data.s_port_settings;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.access.read";
+            tag = "protocol.access.read";
             val = Conn_Data.i_protocol_access_read;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.access.write";
+            tag = "protocol.access.write";
             val = Conn_Data.i_protocol_access_write;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.maxconnections.value";
+            tag = "protocol.maxconnections.value";
             val = Conn_Data.i_protocol_maxconnections_value;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.paired.enable";
+            tag = "protocol.paired.enable";
             val = Conn_Data.i_protocol_paired_enable;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.portopencondition.enable";
+            tag = "protocol.portopencondition.enable";
             val = Conn_Data.i_protocol_portisopen_enable;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.reconnect.enable";
+            tag = "protocol.reconnect.enable";
             val = Conn_Data.i_protocol_reconnect_enable;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.reconnect.timeout";
+            tag = "protocol.reconnect.timeout";
             val = Conn_Data.i_protocol_reconnect_timeout;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.telnet.dtr";
+            tag = "protocol.telnet.dtr";
             val = Conn_Data.i_protocol_telnet_dtr;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.telnet.rts";
+            tag = "protocol.telnet.rts";
             val = Conn_Data.i_protocol_telnet_rts;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.telnet.dcd";
+            tag = "protocol.telnet.dcd";
             val = Conn_Data.i_protocol_telnet_dcd;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "protocol.dynamic.enable";
+            tag = "protocol.dynamic.enable";
             val = Conn_Data.i_protocol_dynamic_enable;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "network.keepalive.enable";
+            tag = "network.keepalive.enable";
             val = Conn_Data.i_network_keepalive_enable;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "network.keepalive.noreply";
+            tag = "network.keepalive.noreply";
             val = Conn_Data.i_network_keepalive_noreply;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "network.keepalive.timeout";
+            tag = "network.keepalive.timeout";
             val = Conn_Data.i_network_keepalive_timeout;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "network.break.enable";
+            tag = "network.break.enable";
             val = Conn_Data.i_network_break_enable;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "network.break.timeout";
+            tag = "network.break.timeout";
             val = Conn_Data.i_network_break_timeout;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "security.auth.enable";
+            tag = "security.auth.enable";
             val = Conn_Data.i_security_auth_enable;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "security.auth.dll";
+            tag = "security.auth.dll";
             val = Conn_Data.s_security_auth_dll;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "security.auth.pwd";
+            tag = "security.auth.pwd";
             val = Conn_Data.s_security_auth_pwd;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "security.crypt.enable";
+            tag = "security.crypt.enable";
             val = Conn_Data.i_security_crypt_enable;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "security.crypt.dll";
+            tag = "security.crypt.dll";
             val = Conn_Data.s_security_crypt_dll;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "proxy.dns";
+            tag = "proxy.dns";
             val = Conn_Data.i_proxy_dns;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "proxy.host.port";
+            tag = "proxy.host.port";
             val = Conn_Data.i_proxy_host_port;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "proxy.type";
+            tag = "proxy.type";
             val = Conn_Data.s_proxy_type;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "proxy.host.name";
+            tag = "proxy.host.name";
             val = Conn_Data.s_proxy_host_name;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "proxy.auth.user";
+            tag = "proxy.auth.user";
             val = Conn_Data.s_proxy_auth_user;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "proxy.auth.pwd";
+            tag = "proxy.auth.pwd";
             val = Conn_Data.s_proxy_auth_pwd;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "ctrlsconn.dcd";
+            tag = "ctrlsconn.dcd";
             val = Conn_Data.i_ctrlsconn_dcd;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "ctrlsconn.dtr";
+            tag = "ctrlsconn.dtr";
             val = Conn_Data.i_ctrlsconn_dtr;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "ctrlsconn.rts";
+            tag = "ctrlsconn.rts";
             val = Conn_Data.i_ctrlsconn_rts;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "ctrldisconn.dcd";
+            tag = "ctrldisconn.dcd";
             val = Conn_Data.i_ctrldisconn_dcd;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "ctrldisconn.dtr";
+            tag = "ctrldisconn.dtr";
             val = Conn_Data.i_ctrldisconn_dtr;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
-            objection = "ctrldisconn.rts";
+            tag = "ctrldisconn.rts";
             val = Conn_Data.i_ctrldisconn_rts;
-            bRet = sec_SetParam(id, ref objection, ref val);
+            bRet = sec_SetParam(id, ref tag, ref val);
 
             
             if (!sec_ApplyConnection(id)) // OK
@@ -1365,28 +1365,28 @@ namespace CSharp
 
             if (created)
             {
-                object objection = 0;
+                object tag = 0;
                 object val = 0;
 
 
-                objection = "name";
+                tag = "name";
                 val = device["Conn_Name"];
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "port.name";
+                tag = "port.name";
                 val = device["Port_Name"];
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
                 if (device["Port_Type"] == "Virtual")
                 {
-                    objection = "port.type";
+                    tag = "port.type";
                     val = "Virtual";
-                    sec_SetParam(id, ref objection, ref val);
+                    sec_SetParam(id, ref tag, ref val);
 
-                    objection = "port.stricted.enable";
+                    tag = "port.stricted.enable";
                     int.TryParse(device["Strict_Enabled"], out iBuffer);
                     val = iBuffer;
-                    sec_SetParam(id, ref objection, ref val);
+                    sec_SetParam(id, ref tag, ref val);
                 }
 
                 object[] host_List = new object[1];
@@ -1395,177 +1395,177 @@ namespace CSharp
                 host_Pair[0] = device["Server_IP"];
                 host_Pair[1] = device["Server_Soc_Port"];
                 host_List[0] = host_Pair;
-                objection = "network.host";
+                tag = "network.host";
                 val = host_List;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.type";
+                tag = "protocol.type";
                 val = "RAW";
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.type";
+                tag = "protocol.type";
                 val = device["Proto_Type"];
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "port.sendmode.mode";
+                tag = "port.sendmode.mode";
                 val = Conn_Data.i_port_sendmode_mode;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "port.sendmode.param";
+                tag = "port.sendmode.param";
                 val = Conn_Data.i_port_sendmode_param;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "port.buffer.enable";
+                tag = "port.buffer.enable";
                 val = Conn_Data.i_port_buffer_enable;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "port.buffer.max";
+                tag = "port.buffer.max";
                 val = Conn_Data.i_port_buffer_max;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "network.nagle.enable";
+                tag = "network.nagle.enable";
                 val = Conn_Data.i_network_nagle_enable;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
 
 
                 //Add all tags
 
-                objection = "port.settings";
+                tag = "port.settings";
                 val = Conn_Data.s_port_settings;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.access.read";
+                tag = "protocol.access.read";
                 val = Conn_Data.i_protocol_access_read;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.access.write";
+                tag = "protocol.access.write";
                 val = Conn_Data.i_protocol_access_write;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.maxconnections.value";
+                tag = "protocol.maxconnections.value";
                 val = Conn_Data.i_protocol_maxconnections_value;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.paired.enable";
+                tag = "protocol.paired.enable";
                 val = Conn_Data.i_protocol_paired_enable;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.portopencondition.enable";
+                tag = "protocol.portopencondition.enable";
                 val = Conn_Data.i_protocol_portisopen_enable;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.reconnect.enable";
+                tag = "protocol.reconnect.enable";
                 val = Conn_Data.i_protocol_reconnect_enable;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.reconnect.timeout";
+                tag = "protocol.reconnect.timeout";
                 val = Conn_Data.i_protocol_reconnect_timeout;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.telnet.dtr";
+                tag = "protocol.telnet.dtr";
                 val = Conn_Data.i_protocol_telnet_dtr;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.telnet.rts";
+                tag = "protocol.telnet.rts";
                 val = Conn_Data.i_protocol_telnet_rts;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.telnet.dcd";
+                tag = "protocol.telnet.dcd";
                 val = Conn_Data.i_protocol_telnet_dcd;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "protocol.dynamic.enable";
+                tag = "protocol.dynamic.enable";
                 val = Conn_Data.i_protocol_dynamic_enable;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "network.keepalive.enable";
+                tag = "network.keepalive.enable";
                 val = Conn_Data.i_network_keepalive_enable;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "network.keepalive.noreply";
+                tag = "network.keepalive.noreply";
                 val = Conn_Data.i_network_keepalive_noreply;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "network.keepalive.timeout";
+                tag = "network.keepalive.timeout";
                 val = Conn_Data.i_network_keepalive_timeout;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "network.break.enable";
+                tag = "network.break.enable";
                 val = Conn_Data.i_network_break_enable;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "network.break.timeout";
+                tag = "network.break.timeout";
                 val = Conn_Data.i_network_break_timeout;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "security.auth.enable";
+                tag = "security.auth.enable";
                 val = Conn_Data.i_security_auth_enable;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "security.auth.dll";
+                tag = "security.auth.dll";
                 val = Conn_Data.s_security_auth_dll;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "security.auth.pwd";
+                tag = "security.auth.pwd";
                 val = Conn_Data.s_security_auth_pwd;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "security.crypt.enable";
+                tag = "security.crypt.enable";
                 val = Conn_Data.i_security_crypt_enable;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "security.crypt.dll";
+                tag = "security.crypt.dll";
                 val = Conn_Data.s_security_crypt_dll;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "proxy.dns";
+                tag = "proxy.dns";
                 val = Conn_Data.i_proxy_dns;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "proxy.host.port";
+                tag = "proxy.host.port";
                 val = Conn_Data.i_proxy_host_port;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "proxy.type";
+                tag = "proxy.type";
                 val = Conn_Data.s_proxy_type;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "proxy.host.name";
+                tag = "proxy.host.name";
                 val = Conn_Data.s_proxy_host_name;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "proxy.auth.user";
+                tag = "proxy.auth.user";
                 val = Conn_Data.s_proxy_auth_user;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "proxy.auth.pwd";
+                tag = "proxy.auth.pwd";
                 val = Conn_Data.s_proxy_auth_pwd;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "ctrlsconn.dcd";
+                tag = "ctrlsconn.dcd";
                 val = Conn_Data.i_ctrlsconn_dcd;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "ctrlsconn.dtr";
+                tag = "ctrlsconn.dtr";
                 val = Conn_Data.i_ctrlsconn_dtr;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "ctrlsconn.rts";
+                tag = "ctrlsconn.rts";
                 val = Conn_Data.i_ctrlsconn_rts;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "ctrldisconn.dcd";
+                tag = "ctrldisconn.dcd";
                 val = Conn_Data.i_ctrldisconn_dcd;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "ctrldisconn.dtr";
+                tag = "ctrldisconn.dtr";
                 val = Conn_Data.i_ctrldisconn_dtr;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
-                objection = "ctrldisconn.rts";
+                tag = "ctrldisconn.rts";
                 val = Conn_Data.i_ctrldisconn_rts;
-                sec_SetParam(id, ref objection, ref val);
+                sec_SetParam(id, ref tag, ref val);
 
                 if (!sec_AddConnectionService(id))
                 {
