@@ -17,7 +17,7 @@ namespace CSharp
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
-            this.Label1 = new System.Windows.Forms.Label();
+            this.label_Activity_Log = new System.Windows.Forms.Label();
             this.log = new System.Windows.Forms.ListBox();
             this.Refresh = new System.Windows.Forms.Button();
             this.DeleteAll = new System.Windows.Forms.Button();
@@ -58,15 +58,15 @@ namespace CSharp
             ((System.ComponentModel.ISupportInitialize)(this.PictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
-            // Label1
+            // label_Activity_Log
             // 
-            this.Label1.AutoSize = true;
-            this.Label1.Location = new System.Drawing.Point(32, 573);
-            this.Label1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.Label1.Name = "Label1";
-            this.Label1.Size = new System.Drawing.Size(75, 15);
-            this.Label1.TabIndex = 17;
-            this.Label1.Text = "Activity log";
+            this.label_Activity_Log.AutoSize = true;
+            this.label_Activity_Log.Location = new System.Drawing.Point(32, 573);
+            this.label_Activity_Log.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label_Activity_Log.Name = "label_Activity_Log";
+            this.label_Activity_Log.Size = new System.Drawing.Size(75, 15);
+            this.label_Activity_Log.TabIndex = 17;
+            this.label_Activity_Log.Text = "Activity log";
             // 
             // log
             // 
@@ -450,7 +450,7 @@ namespace CSharp
             this.Controls.Add(this.label_Remote_Servers);
             this.Controls.Add(this.label_MainForm);
             this.Controls.Add(this.listView_Main);
-            this.Controls.Add(this.Label1);
+            this.Controls.Add(this.label_Activity_Log);
             this.Controls.Add(this.log);
             this.Controls.Add(this.Refresh);
             this.Controls.Add(this.btn_ApplyAll);
@@ -481,7 +481,7 @@ namespace CSharp
             this.PerformLayout();
         }
 
-        internal System.Windows.Forms.Label Label1;
+        internal System.Windows.Forms.Label label_Activity_Log;
         internal System.Windows.Forms.ListBox log;
         internal new System.Windows.Forms.Button Refresh;
         internal System.Windows.Forms.Button DeleteAll;

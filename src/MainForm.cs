@@ -1865,10 +1865,10 @@ namespace CSharp
                 return;
             var this_index = listView_Main.Items.IndexOf(listView_Main.SelectedItems[0]);
 
-            int id_2;
-            int.TryParse(Device_List[this_index]["ID"], out id_2);
+            int conn_Id;
+            int.TryParse(Device_List[this_index]["ID"], out conn_Id);
 
-            if (sec_DeleteConnection(id_2))
+            if (sec_DeleteConnection(conn_Id))
             { 
 
                 Refresh_Click(this, null);
@@ -1896,17 +1896,17 @@ namespace CSharp
             int id = -1;
 
             var temp_DeviceSettings = new Dictionary<string, string>();
-            ConnectionData temp_SDS_Settings;
-            temp_SDS_Settings = new ConnectionData();
+            ConnectionData temp_Conn_Settings;
+            temp_Conn_Settings = new ConnectionData();
 
-            Set_Default_Connection(ref temp_DeviceSettings, ref temp_SDS_Settings);
-            EditForm2 addForm = new EditForm2(temp_DeviceSettings, temp_SDS_Settings);
+            Set_Default_Connection(ref temp_DeviceSettings, ref temp_Conn_Settings);
+            EditForm2 addForm = new EditForm2(temp_DeviceSettings, temp_Conn_Settings);
             if (addForm.ShowDialog() == DialogResult.Cancel) { return; }
 
             Dictionary<string, string> device_set;
-            ConnectionData SDS_set;
+            ConnectionData conn_set;
             device_set = addForm.device_settings;
-            SDS_set = addForm.Conn_Settings;
+            conn_set = addForm.Conn_Settings;
 
             if (!IpExists(device_set["Server_IP"]))
             {
@@ -1914,7 +1914,7 @@ namespace CSharp
                 return;
             }
 
-            Add_Connection(out id, device_set, SDS_set);
+            Add_Connection(out id, device_set, conn_set);
 
             Refresh_Click(this, null);
 
@@ -2060,8 +2060,8 @@ namespace CSharp
             int id = -1;
 
             var temp_DeviceSettings = new Dictionary<string, string>();
-            ConnectionData temp_SDS_Settings;
-            temp_SDS_Settings = new ConnectionData();
+            ConnectionData temp_Conn_Settings;
+            temp_Conn_Settings = new ConnectionData();
 
             if (listBox_Remote_Servers.SelectedItems.Count <= 0)
             {
@@ -2099,15 +2099,15 @@ namespace CSharp
                         temp_DeviceSettings["Server_Soc_Port"] = this_ser_info[1];
 
                         var temp = this_ser_info[2].Split('-');
-                        temp_SDS_Settings.s_port_settings = temp[0] + "," + temp[2] + "," + temp[1] + "," + temp[3];
+                        temp_Conn_Settings.s_port_settings = temp[0] + "," + temp[2] + "," + temp[1] + "," + temp[3];
 
-                        Set_Server_Connection(ref temp_DeviceSettings, ref temp_SDS_Settings);
+                        Set_Server_Connection(ref temp_DeviceSettings, ref temp_Conn_Settings);
                         if (Check_COM_No_In_Use(temp_DeviceSettings["Port_Name"]))
                         {
                             MessageBox.Show("Unable to map " + temp_DeviceSettings["Port_Name"] + " to " + temp_DeviceSettings["Server_IP"] + " because it is already in use.\nDo you want to Abort?", "Error Abort!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
-                        Add_Connection(out id, temp_DeviceSettings, temp_SDS_Settings);
+                        Add_Connection(out id, temp_DeviceSettings, temp_Conn_Settings);
                         Refresh_Click(this, null);
                     }
                 }
@@ -2127,8 +2127,8 @@ namespace CSharp
         {
             int id = -1;
             var temp_DeviceSettings = new Dictionary<string, string>();
-            ConnectionData temp_SDS_Settings;
-            temp_SDS_Settings = new ConnectionData();
+            ConnectionData temp_Conn_Settings;
+            temp_Conn_Settings = new ConnectionData();
 
             if (SDS_Settings.Count <= 0)
             {
@@ -2164,15 +2164,15 @@ namespace CSharp
                     temp_DeviceSettings["Server_Soc_Port"] = this_ser_info[1];
 
                     var temp = this_ser_info[2].Split('-');
-                    temp_SDS_Settings.s_port_settings = temp[0] + "," + temp[2] + "," + temp[1] + "," + temp[3];
+                    temp_Conn_Settings.s_port_settings = temp[0] + "," + temp[2] + "," + temp[1] + "," + temp[3];
 
-                    Set_Server_Connection(ref temp_DeviceSettings, ref temp_SDS_Settings);
+                    Set_Server_Connection(ref temp_DeviceSettings, ref temp_Conn_Settings);
                     if (Check_COM_No_In_Use(temp_DeviceSettings["Port_Name"]))
                     {
                         MessageBox.Show("Unable to map " + temp_DeviceSettings["Port_Name"] + " to " + temp_DeviceSettings["Server_IP"] + " because it is already in use.\nDo you want to Abort?", "Error Abort!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    Add_Connection(out id, temp_DeviceSettings, temp_SDS_Settings);
+                    Add_Connection(out id, temp_DeviceSettings, temp_Conn_Settings);
                     Refresh_Click(this, null);
                 }
             }
@@ -2191,10 +2191,10 @@ namespace CSharp
 
             var this_index = listView_Main.Items.IndexOf(listView_Main.SelectedItems[0]);
 
-            int id_2;
-            int.TryParse(Device_List[this_index]["ID"], out id_2);
+            int conn_Id;
+            int.TryParse(Device_List[this_index]["ID"], out conn_Id);
 
-            if (!sec_StartConnection(id_2))
+            if (!sec_StartConnection(conn_Id))
                 ShowError("sec_StartConnection");
 
             Refresh_Click(this, null);
@@ -2211,10 +2211,10 @@ namespace CSharp
 
             var this_index = listView_Main.Items.IndexOf(listView_Main.SelectedItems[0]);
 
-            int id_2;
-            int.TryParse(Device_List[this_index]["ID"], out id_2);
+            int conn_Id;
+            int.TryParse(Device_List[this_index]["ID"], out conn_Id);
 
-            if (!sec_StopConnection(id_2))
+            if (!sec_StopConnection(conn_Id))
                 ShowError("sec_StopConnection");
 
             Refresh_Click(this, null);
