@@ -73,7 +73,7 @@ namespace CSharp
 
         private List<Dictionary<string, string>> SDS_Settings = new List<Dictionary<string, string>>(); // SDS server setup configurations
         private List<Dictionary<string, string>> Device_List = new List<Dictionary<string, string>>(); // SDSAD device list
-        private List<ConnectionData> Conn_Settings_List = new List<ConnectionData>(); // SDS Coonection setup configurations
+        private List<ConnectionData> Conn_Settings_List = new List<ConnectionData>(); // SDS Connection setup configurations
 
         private byte[] send_data = new byte[1024];
         private byte[] receive_data = new byte[1024];
@@ -297,7 +297,7 @@ namespace CSharp
                         tag = "status.serverstate.state";
                         bRet = sec_GetParam(id, ref tag, ref net_State);
 
-                        if ((int)((CONNECTION_TYPE)connType) == (int)CONNECTION_TYPE.CONNECTION_TYPE_SERVER)
+                        if ((CONNECTION_TYPE)connType == CONNECTION_TYPE.CONNECTION_TYPE_SERVER)
                         {
                             sSerialPort_State = net_ProtType + " Server " + net_Port;
                             if ((int)net_State == 0) // disconnected
@@ -333,7 +333,7 @@ namespace CSharp
                         bRet = sec_GetParam(id, ref tag, ref net_ActConns);
                         tag = "status.remotehost";
                         bRet = sec_GetParam(id, ref tag, ref net_RHosts);
-                        if((int)((CONNECTION_TYPE)connType) == (int)CONNECTION_TYPE.CONNECTION_TYPE_SERVER)
+                        if ((CONNECTION_TYPE)connType == CONNECTION_TYPE.CONNECTION_TYPE_SERVER)
                         {
                             sSerialPort_State = "Active connections: " + net_ActConns + " / " + net_MaxConns;
                             iReal = Convert.ToInt32(net_ActConns);
@@ -348,7 +348,7 @@ namespace CSharp
                                 iRHosts = remoteHosts.Count();
                                 for (int j = 0; j < remoteHosts.Count(); j++)
                                 {
-                                    if (String.Compare(((string)((object[])remoteHosts[j])[2]).ToString(), "1", StringComparison.CurrentCulture) == 0)
+                                    if (String.Compare((string)((object[])remoteHosts[j])[2], "1", StringComparison.CurrentCulture) == 0)
                                     {
                                         iConns++;
                                     }
@@ -1338,7 +1338,7 @@ namespace CSharp
 
         private bool Add_Connection(out int id, Dictionary<string, string> device, ConnectionData Conn_Data)
         {
-            int connection_type = -1;
+            CONNECTION_TYPE connection_type;
             var iBuffer = 0;
             
             id = -1;
@@ -1347,20 +1347,20 @@ namespace CSharp
             switch (device["Conn_Type"])
             {
                 case "Server":
-                    connection_type = 0;
+                    connection_type = CONNECTION_TYPE.CONNECTION_TYPE_SERVER;
                     break;
                 case "Client":
-                    connection_type = 1;
+                    connection_type = CONNECTION_TYPE.CONNECTION_TYPE_CLIENT;
                     break;
                 case "UDP":
-                    connection_type = 2;
+                    connection_type = CONNECTION_TYPE.CONNECTION_TYPE_UDP;
                     break;
                 default:
-                    connection_type = 1;
+                    connection_type = CONNECTION_TYPE.CONNECTION_TYPE_CLIENT;
                     break;
             }
 
-            var created = sec_CreateConnection((CONNECTION_TYPE)connection_type, ref aid);
+            var created = sec_CreateConnection(connection_type, ref aid);
             id = (int)aid;
 
             if (created)
