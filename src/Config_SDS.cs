@@ -87,7 +87,7 @@ namespace CSharp
         private List<Dictionary<string, string>> SDS_Settings = new List<Dictionary<string, string>>();
         private List<Dictionary<string, string>> SDS_Settings_Old = new List<Dictionary<string, string>>();
         private List<Dictionary<string, string>> SDS_Settings_Copy = new List<Dictionary<string, string>>();
-        private List<Dictionary<string, string>> SDS_Settings_Copy2 = new List<Dictionary<string, string>>();
+        private List<Dictionary<string, string>> SDS_Settings_Backup = new List<Dictionary<string, string>>();
 
 
         public NetworkStream netStream;
@@ -346,7 +346,7 @@ namespace CSharp
 
         private bool TCP_Send_String(NetworkStream netStream, string msg)
         {
-            Byte[] SendBuf = new Byte[4096];
+            Byte[] SendBuf;
 
             Encrypt(msg, out SendBuf);
 
@@ -446,7 +446,7 @@ namespace CSharp
 
         private void Config_SDS_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Close NetworkStrean and TCP/IP client
+            // Close NetworkStream and TCP/IP client
 
             if (netStream != null)
             {
@@ -973,10 +973,10 @@ namespace CSharp
         {
             bool status = true;
 
-            SDS_Settings_Copy2.Clear();
+            SDS_Settings_Backup.Clear();
             foreach (var item in SDS_Settings)
             {
-                SDS_Settings_Copy2.Add(new Dictionary<string, string>(item));
+                SDS_Settings_Backup.Add(new Dictionary<string, string>(item));
             }
 
             foreach (var key in SDS_Settings_Copy[0].Keys.ToArray())
@@ -1090,7 +1090,7 @@ namespace CSharp
             if (!status)
             {
                 SDS_Settings.Clear();
-                foreach (var item in SDS_Settings_Copy2)
+                foreach (var item in SDS_Settings_Backup)
                 {
                     SDS_Settings.Add(new Dictionary<string, string>(item));
                 }
@@ -1299,9 +1299,9 @@ namespace CSharp
         }
 
 
-        void Prompt_Error(String titile, string error_msg)
+        void Prompt_Error(String title, string error_msg)
         {
-            MessageBox.Show(error_msg, titile, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(error_msg, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
 
