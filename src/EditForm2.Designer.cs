@@ -77,7 +77,7 @@ namespace CSharp
             this.textBox_Send_When_Rcv_Char = new System.Windows.Forms.TextBox();
             this.textBox_Send_When_Block_Reach = new System.Windows.Forms.TextBox();
             this.label_Send_When_Rcv_Char_ASCII = new System.Windows.Forms.Label();
-            this.label_Error_Retry_toEstablish_Every_msec = new System.Windows.Forms.Label();
+            this.label_Error_Retry_to_Establish_Every_msec = new System.Windows.Forms.Label();
             this.textBox_Error_Retry_to_Establish_Every = new System.Windows.Forms.TextBox();
             this.label_Break_Conn_if_No_Activity_sec = new System.Windows.Forms.Label();
             this.textBox_Break_Conn_if_No_Activity = new System.Windows.Forms.TextBox();
@@ -89,7 +89,7 @@ namespace CSharp
             this.label_T_Signal_Lines_State_Not_Established = new System.Windows.Forms.Label();
             this.label_T_Data_Buffer_Settings = new System.Windows.Forms.Label();
             this.label_T_Buffer_Size = new System.Windows.Forms.Label();
-            this.comboBox_Buffer_Szie = new System.Windows.Forms.ComboBox();
+            this.comboBox_Buffer_Size = new System.Windows.Forms.ComboBox();
             this.label_Disable_Nagle = new System.Windows.Forms.Label();
             this.label_T_Proxy = new System.Windows.Forms.Label();
             this.checkBox_Conn_Proxy = new System.Windows.Forms.CheckBox();
@@ -127,7 +127,7 @@ namespace CSharp
             this.comboBox_Network_Mode = new System.Windows.Forms.ComboBox();
             this.groupBox_Strict_Baud_Rate_Emulation = new System.Windows.Forms.GroupBox();
             this.checkBox_Notify_Remote_Host_Settings = new System.Windows.Forms.CheckBox();
-            this.checkBox_Alow_Changing_Local_Port_Settings = new System.Windows.Forms.CheckBox();
+            this.checkBox_Allow_Changing_Local_Port_Settings = new System.Windows.Forms.CheckBox();
             this.label_T_Allow_Changing_In_Telnet = new System.Windows.Forms.Label();
             this.checkBox_Allow_Changing_In_Telnet_DSR = new System.Windows.Forms.CheckBox();
             this.checkBox_Allow_Changing_In_Telnet_CTS = new System.Windows.Forms.CheckBox();
@@ -674,14 +674,14 @@ namespace CSharp
             this.label_Send_When_Rcv_Char_ASCII.TabIndex = 0;
             this.label_Send_When_Rcv_Char_ASCII.Text = "(ASCII)";
             // 
-            // label_Error_Retry_toEstablish_Every_msec
+            // label_Error_Retry_to_Establish_Every_msec
             // 
-            this.label_Error_Retry_toEstablish_Every_msec.AutoSize = true;
-            this.label_Error_Retry_toEstablish_Every_msec.Location = new System.Drawing.Point(812, 357);
-            this.label_Error_Retry_toEstablish_Every_msec.Name = "label_Error_Retry_toEstablish_Every_msec";
-            this.label_Error_Retry_toEstablish_Every_msec.Size = new System.Drawing.Size(35, 15);
-            this.label_Error_Retry_toEstablish_Every_msec.TabIndex = 0;
-            this.label_Error_Retry_toEstablish_Every_msec.Text = "msec";
+            this.label_Error_Retry_to_Establish_Every_msec.AutoSize = true;
+            this.label_Error_Retry_to_Establish_Every_msec.Location = new System.Drawing.Point(812, 357);
+            this.label_Error_Retry_to_Establish_Every_msec.Name = "label_Error_Retry_to_Establish_Every_msec";
+            this.label_Error_Retry_to_Establish_Every_msec.Size = new System.Drawing.Size(35, 15);
+            this.label_Error_Retry_to_Establish_Every_msec.TabIndex = 0;
+            this.label_Error_Retry_to_Establish_Every_msec.Text = "msec";
             // 
             // textBox_Error_Retry_to_Establish_Every
             // 
@@ -786,13 +786,13 @@ namespace CSharp
             this.label_T_Buffer_Size.TabIndex = 0;
             this.label_T_Buffer_Size.Text = "Buffer size:";
             // 
-            // comboBox_Buffer_Szie
+            // comboBox_Buffer_Size
             // 
-            this.comboBox_Buffer_Szie.AllowDrop = true;
-            this.comboBox_Buffer_Szie.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox_Buffer_Szie.FormattingEnabled = true;
-            this.comboBox_Buffer_Szie.ItemHeight = 15;
-            this.comboBox_Buffer_Szie.Items.AddRange(new object[] {
+            this.comboBox_Buffer_Size.AllowDrop = true;
+            this.comboBox_Buffer_Size.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_Buffer_Size.FormattingEnabled = true;
+            this.comboBox_Buffer_Size.ItemHeight = 15;
+            this.comboBox_Buffer_Size.Items.AddRange(new object[] {
             "0",
             "4",
             "16",
@@ -800,11 +800,11 @@ namespace CSharp
             "128",
             "256",
             "1024"});
-            this.comboBox_Buffer_Szie.Location = new System.Drawing.Point(704, 741);
-            this.comboBox_Buffer_Szie.Name = "comboBox_Buffer_Szie";
-            this.comboBox_Buffer_Szie.Size = new System.Drawing.Size(102, 23);
-            this.comboBox_Buffer_Szie.TabIndex = 3;
-            this.comboBox_Buffer_Szie.SelectedIndexChanged += new System.EventHandler(this.comboBox_Buffer_Szie_SelectedIndexChanged);
+            this.comboBox_Buffer_Size.Location = new System.Drawing.Point(704, 741);
+            this.comboBox_Buffer_Size.Name = "comboBox_Buffer_Size";
+            this.comboBox_Buffer_Size.Size = new System.Drawing.Size(102, 23);
+            this.comboBox_Buffer_Size.TabIndex = 3;
+            this.comboBox_Buffer_Size.SelectedIndexChanged += new System.EventHandler(this.comboBox_Buffer_Size_SelectedIndexChanged);
             // 
             // label_Disable_Nagle
             // 
@@ -1200,16 +1200,16 @@ namespace CSharp
             this.checkBox_Notify_Remote_Host_Settings.UseVisualStyleBackColor = true;
             this.checkBox_Notify_Remote_Host_Settings.CheckedChanged += new System.EventHandler(this.checkBox_Notify_Remote_Host_Settings_CheckedChanged);
             // 
-            // checkBox_Alow_Changing_Local_Port_Settings
+            // checkBox_Allow_Changing_Local_Port_Settings
             // 
-            this.checkBox_Alow_Changing_Local_Port_Settings.AutoSize = true;
-            this.checkBox_Alow_Changing_Local_Port_Settings.Location = new System.Drawing.Point(441, 659);
-            this.checkBox_Alow_Changing_Local_Port_Settings.Name = "checkBox_Alow_Changing_Local_Port_Settings";
-            this.checkBox_Alow_Changing_Local_Port_Settings.Size = new System.Drawing.Size(384, 19);
-            this.checkBox_Alow_Changing_Local_Port_Settings.TabIndex = 6;
-            this.checkBox_Alow_Changing_Local_Port_Settings.Text = "Allow changing local port settings (for real ports only, Telnet)";
-            this.checkBox_Alow_Changing_Local_Port_Settings.UseVisualStyleBackColor = true;
-            this.checkBox_Alow_Changing_Local_Port_Settings.CheckedChanged += new System.EventHandler(this.checkBox_Alow_Changing_Local_Port_Settings_CheckedChanged);
+            this.checkBox_Allow_Changing_Local_Port_Settings.AutoSize = true;
+            this.checkBox_Allow_Changing_Local_Port_Settings.Location = new System.Drawing.Point(441, 659);
+            this.checkBox_Allow_Changing_Local_Port_Settings.Name = "checkBox_Allow_Changing_Local_Port_Settings";
+            this.checkBox_Allow_Changing_Local_Port_Settings.Size = new System.Drawing.Size(384, 19);
+            this.checkBox_Allow_Changing_Local_Port_Settings.TabIndex = 6;
+            this.checkBox_Allow_Changing_Local_Port_Settings.Text = "Allow changing local port settings (for real ports only, Telnet)";
+            this.checkBox_Allow_Changing_Local_Port_Settings.UseVisualStyleBackColor = true;
+            this.checkBox_Allow_Changing_Local_Port_Settings.CheckedChanged += new System.EventHandler(this.checkBox_Allow_Changing_Local_Port_Settings_CheckedChanged);
             // 
             // label_T_Allow_Changing_In_Telnet
             // 
@@ -1304,7 +1304,7 @@ namespace CSharp
             this.Controls.Add(this.checkBox_Break_Conn_if_No_Activity);
             this.Controls.Add(this.checkBox_Send_When_Block_Reach);
             this.Controls.Add(this.checkBox_Error_Retry_to_Establish_Every);
-            this.Controls.Add(this.checkBox_Alow_Changing_Local_Port_Settings);
+            this.Controls.Add(this.checkBox_Allow_Changing_Local_Port_Settings);
             this.Controls.Add(this.checkBox_Notify_Remote_Host_Settings);
             this.Controls.Add(this.checkBox_Conn_When_Virtual_Open);
             this.Controls.Add(this.checkBox_Before_Wait);
@@ -1316,7 +1316,7 @@ namespace CSharp
             this.Controls.Add(this.checkBox_Edit_Advanced_Settings);
             this.Controls.Add(this.comboBox_Flow_Control);
             this.Controls.Add(this.comboBox_Stop_Bits);
-            this.Controls.Add(this.comboBox_Buffer_Szie);
+            this.Controls.Add(this.comboBox_Buffer_Size);
             this.Controls.Add(this.comboBox_Send_Data_To);
             this.Controls.Add(this.comboBox_Proxy_Type);
             this.Controls.Add(this.comboBox_Rcv_Data_From);
@@ -1362,7 +1362,7 @@ namespace CSharp
             this.Controls.Add(this.label_T_Connection_Settings);
             this.Controls.Add(this.label_Break_Conn_if_No_Activity_sec);
             this.Controls.Add(this.label_Add_Pause_ms);
-            this.Controls.Add(this.label_Error_Retry_toEstablish_Every_msec);
+            this.Controls.Add(this.label_Error_Retry_to_Establish_Every_msec);
             this.Controls.Add(this.label_T_Net_Mode);
             this.Controls.Add(this.label_Send_When_Block_Reach_bytes);
             this.Controls.Add(this.label_Before_Wait_ms);
@@ -1448,7 +1448,7 @@ namespace CSharp
         private System.Windows.Forms.TextBox textBox_Send_When_Rcv_Char;
         private System.Windows.Forms.TextBox textBox_Send_When_Block_Reach;
         private System.Windows.Forms.Label label_Send_When_Rcv_Char_ASCII;
-        private System.Windows.Forms.Label label_Error_Retry_toEstablish_Every_msec;
+        private System.Windows.Forms.Label label_Error_Retry_to_Establish_Every_msec;
         private System.Windows.Forms.TextBox textBox_Error_Retry_to_Establish_Every;
         private System.Windows.Forms.Label label_Break_Conn_if_No_Activity_sec;
         private System.Windows.Forms.TextBox textBox_Break_Conn_if_No_Activity;
@@ -1460,7 +1460,7 @@ namespace CSharp
         private System.Windows.Forms.Label label_T_Signal_Lines_State_Not_Established;
         private System.Windows.Forms.Label label_T_Data_Buffer_Settings;
         private System.Windows.Forms.Label label_T_Buffer_Size;
-        private System.Windows.Forms.ComboBox comboBox_Buffer_Szie;
+        private System.Windows.Forms.ComboBox comboBox_Buffer_Size;
         private System.Windows.Forms.Label label_Disable_Nagle;
         private System.Windows.Forms.Label label_T_Proxy;
         private System.Windows.Forms.CheckBox checkBox_Conn_Proxy;
@@ -1498,7 +1498,7 @@ namespace CSharp
         private System.Windows.Forms.ComboBox comboBox_Network_Mode;
         private System.Windows.Forms.GroupBox groupBox_Strict_Baud_Rate_Emulation;
         private System.Windows.Forms.CheckBox checkBox_Notify_Remote_Host_Settings;
-        private System.Windows.Forms.CheckBox checkBox_Alow_Changing_Local_Port_Settings;
+        private System.Windows.Forms.CheckBox checkBox_Allow_Changing_Local_Port_Settings;
         private System.Windows.Forms.Label label_T_Allow_Changing_In_Telnet;
         private System.Windows.Forms.CheckBox checkBox_Allow_Changing_In_Telnet_DSR;
         private System.Windows.Forms.CheckBox checkBox_Allow_Changing_In_Telnet_CTS;

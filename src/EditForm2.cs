@@ -384,18 +384,18 @@ namespace CSharp
             }
             if (Conn_Data.i_protocol_dynamic_enable == 1)
             {
-                checkBox_Alow_Changing_Local_Port_Settings.Checked = true;
+                checkBox_Allow_Changing_Local_Port_Settings.Checked = true;
             }
             else
             {
-                checkBox_Alow_Changing_Local_Port_Settings.Checked = false;
+                checkBox_Allow_Changing_Local_Port_Settings.Checked = false;
             }
             // This runs after the network mode handler, so the box ends every load disabled. A
             // later network mode change can enable it again.
-            checkBox_Alow_Changing_Local_Port_Settings.Enabled = false;
+            checkBox_Allow_Changing_Local_Port_Settings.Enabled = false;
             // Bytes are shown as KiB, e.g. 65536 shows "64". A count that matches a list item
             // selects it and fires the buffer handler.
-            comboBox_Buffer_Szie.Text = (Conn_Data.i_port_buffer_max / 1024).ToString();
+            comboBox_Buffer_Size.Text = (Conn_Data.i_port_buffer_max / 1024).ToString();
 
 
             // The proxy and authentication boxes always load unchecked; no stored flag is read for
@@ -534,7 +534,7 @@ namespace CSharp
                 this.checkBox_Conn_When_Virtual_Open.Enabled = true;
                 this.checkBox_Error_Retry_to_Establish_Every.Enabled = true;
                 this.textBox_Error_Retry_to_Establish_Every.Enabled = true;
-                this.label_Error_Retry_toEstablish_Every_msec.Enabled = true;
+                this.label_Error_Retry_to_Establish_Every_msec.Enabled = true;
                 this.checkBox_Break_Conn_if_No_Activity.Enabled = true;
                 this.textBox_Break_Conn_if_No_Activity.Enabled = true;
                 this.label_Break_Conn_if_No_Activity_sec.Enabled = true;
@@ -551,10 +551,10 @@ namespace CSharp
                 this.label_Send_Data_To.Enabled = true;
                 this.comboBox_Send_Data_To.Enabled = true;
                 this.checkBox_Notify_Remote_Host_Settings.Enabled = true;
-                this.checkBox_Alow_Changing_Local_Port_Settings.Enabled = true;
+                this.checkBox_Allow_Changing_Local_Port_Settings.Enabled = true;
                 this.label_T_Data_Buffer_Settings.Enabled = true;
                 this.label_T_Buffer_Size.Enabled = true;
-                this.comboBox_Buffer_Szie.Enabled = true;
+                this.comboBox_Buffer_Size.Enabled = true;
                 this.label_Buffer_Size_KiB.Enabled = true;
                 this.checkBox_Disable_Nagle.Enabled = true;
                 this.label_Disable_Nagle.Enabled = true;
@@ -622,7 +622,7 @@ namespace CSharp
                 this.checkBox_Conn_When_Virtual_Open.Enabled = false;
                 this.checkBox_Error_Retry_to_Establish_Every.Enabled = false;
                 this.textBox_Error_Retry_to_Establish_Every.Enabled = false;
-                this.label_Error_Retry_toEstablish_Every_msec.Enabled = false;
+                this.label_Error_Retry_to_Establish_Every_msec.Enabled = false;
                 this.checkBox_Break_Conn_if_No_Activity.Enabled = false;
                 this.textBox_Break_Conn_if_No_Activity.Enabled = false;
                 this.label_Break_Conn_if_No_Activity_sec.Enabled = false;
@@ -639,10 +639,10 @@ namespace CSharp
                 this.label_Send_Data_To.Enabled = false;
                 this.comboBox_Send_Data_To.Enabled = false;
                 this.checkBox_Notify_Remote_Host_Settings.Enabled = false;
-                this.checkBox_Alow_Changing_Local_Port_Settings.Enabled = false;
+                this.checkBox_Allow_Changing_Local_Port_Settings.Enabled = false;
                 this.label_T_Data_Buffer_Settings.Enabled = false;
                 this.label_T_Buffer_Size.Enabled = false;
-                this.comboBox_Buffer_Szie.Enabled = false;
+                this.comboBox_Buffer_Size.Enabled = false;
                 this.label_Buffer_Size_KiB.Enabled = false;
                 this.checkBox_Disable_Nagle.Enabled = false;
                 this.label_Disable_Nagle.Enabled = false;
@@ -799,7 +799,7 @@ namespace CSharp
             if (device["Proto_Type"] == "TELNET")
             {
                 checkBox_Notify_Remote_Host_Settings.Enabled = Adv_Enabled;
-                checkBox_Alow_Changing_Local_Port_Settings.Enabled = Adv_Enabled;
+                checkBox_Allow_Changing_Local_Port_Settings.Enabled = Adv_Enabled;
                 // Switching to TELNET turns both Telnet options on, replacing any earlier choice
                 // in those boxes.
                 if (mode_changed)
@@ -815,7 +815,7 @@ namespace CSharp
             else
             {
                 checkBox_Notify_Remote_Host_Settings.Enabled = false;
-                checkBox_Alow_Changing_Local_Port_Settings.Enabled = false;
+                checkBox_Allow_Changing_Local_Port_Settings.Enabled = false;
                 label_Rcv_Data_From.Enabled = Adv_Enabled;
                 comboBox_Rcv_Data_From.Enabled = Adv_Enabled;
                 label_Send_Data_To.Enabled = Adv_Enabled;
@@ -1049,9 +1049,9 @@ namespace CSharp
         }
 
         // (Telnet) (Real ports only) allow a remote connection to configure this port
-        private void checkBox_Alow_Changing_Local_Port_Settings_CheckedChanged(object sender, EventArgs e)
+        private void checkBox_Allow_Changing_Local_Port_Settings_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox_Alow_Changing_Local_Port_Settings.Checked)
+            if (checkBox_Allow_Changing_Local_Port_Settings.Checked)
             {
                 Conn_Data.i_protocol_dynamic_enable = 1;
             }
@@ -1064,12 +1064,12 @@ namespace CSharp
         /// <summary>
         /// Configure the data buffer size to get better performance and efficiency. Usually use the default value is sufficient. Increasing the buffer size will bring large system address space consume
         /// </summary>
-        private void comboBox_Buffer_Szie_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox_Buffer_Size_SelectedIndexChanged(object sender, EventArgs e)
         {
             int tmp;
             // A failed parse leaves 0. "64" stores 65536 bytes with the buffer enabled; "0" stores
             // 0 and disables it.
-            int.TryParse(comboBox_Buffer_Szie.Text, out tmp);
+            int.TryParse(comboBox_Buffer_Size.Text, out tmp);
             Conn_Data.i_port_buffer_max = tmp * 1024; //KiB
             if (tmp != 0)
             {
