@@ -17,13 +17,7 @@ namespace CSharp
         // Set the maximum serial port number.
         private const int MAX_COM_PORTS = 256;
 
-        private bool bRet;
-
         #region Define Parameters Required
-
-        private int id = -1;
-
-        private bool isDigit;
 
         /// <summary>
         /// Enable the COM port advanced settings for editing or not.
@@ -41,8 +35,6 @@ namespace CSharp
         /// </summary>
         private int send_param;
         #endregion
-
-        private MainForm mf;
 
         /// <summary>
         /// Access file path and COM port serial port parameters
@@ -94,7 +86,7 @@ namespace CSharp
         };
 
         /// <summary>
-        /// COM portt flow control setting.
+        /// COM port flow control setting.
         /// </summary>
         private Dictionary<string, int> FLOW_CONTROL_TABLE = new Dictionary<string, int>()
         {
@@ -255,8 +247,7 @@ namespace CSharp
             STOP_BITS_TABLE.TryGetValue(portSettings[3], out arrIndex);
             comboBox_Stop_Bits.SelectedIndex = arrIndex;
             // Flow control
-            int iIndex = 0;
-            comboBox_Flow_Control.SelectedIndex = iIndex;
+            comboBox_Flow_Control.SelectedIndex = 0;
             comboBox_Flow_Control.Enabled = false;
 
             // Any value other than "1" selects Disabled. Setting the radio buttons fires both
@@ -1650,12 +1641,11 @@ namespace CSharp
             int tmp;
             if (int.TryParse(textBox_Break_Conn_if_No_Activity.Text, out tmp))
             {
-                int tmp1 = tmp;
                 // Seconds become milliseconds, e.g. "30" stores 30000. Zero or an unchecked box
                 // turns the break off. Above 2147483 seconds the product exceeds int.MaxValue and
                 // wraps in the default unchecked context.
-                Conn_Data.i_network_break_timeout = tmp1 * 1000;
-                if (tmp1 != 0 && checkBox_Break_Conn_if_No_Activity.Checked)
+                Conn_Data.i_network_break_timeout = tmp * 1000;
+                if (tmp != 0 && checkBox_Break_Conn_if_No_Activity.Checked)
                 {
                     Conn_Data.i_network_break_enable = 1;
                 }
@@ -1680,11 +1670,10 @@ namespace CSharp
             int tmp;
             if (int.TryParse(textBox_Send_Keep_Alive_in_Every.Text, out tmp))
             {
-                int tmp1 = tmp;
                 // Same conversion as the break timeout: "60" stores 60000, and zero or an
                 // unchecked box turns keep alive off. Values above 2147483 wrap.
-                Conn_Data.i_network_keepalive_timeout = tmp1 * 1000;
-                if (tmp1 != 0 && checkBox_Send_Keep_Alive_in_Every.Checked)
+                Conn_Data.i_network_keepalive_timeout = tmp * 1000;
+                if (tmp != 0 && checkBox_Send_Keep_Alive_in_Every.Checked)
                 {
                     Conn_Data.i_network_keepalive_enable = 1;
                 }
@@ -1710,10 +1699,9 @@ namespace CSharp
             int tmp;
             if (int.TryParse(textBox_If_No_Reply_Every.Text, out tmp))
             {
-                int tmp1 = tmp;
                 // No enable flag depends on this value; it is stored in milliseconds whenever it
                 // parses.
-                Conn_Data.i_network_keepalive_noreply = tmp1 * 1000;
+                Conn_Data.i_network_keepalive_noreply = tmp * 1000;
             }
             else
             {
