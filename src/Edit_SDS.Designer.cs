@@ -56,7 +56,7 @@ namespace CSharp
             this.lbl_Destination_IP_Port = new System.Windows.Forms.Label();
             this.textBox_Destination_IP = new System.Windows.Forms.TextBox();
             this.textBox_Destination_Port = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lbl_Colon = new System.Windows.Forms.Label();
             this.listBox_UDP = new System.Windows.Forms.ListBox();
             this.btn_Add = new System.Windows.Forms.Button();
             this.btn_Delete = new System.Windows.Forms.Button();
@@ -357,14 +357,14 @@ namespace CSharp
             this.textBox_Destination_Port.TabIndex = 6;
             this.textBox_Destination_Port.Leave += new System.EventHandler(this.textBox_Destination_Port_Leave);
             // 
-            // label2
+            // lbl_Colon
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(302, 103);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(11, 15);
-            this.label2.TabIndex = 5;
-            this.label2.Text = ":";
+            this.lbl_Colon.AutoSize = true;
+            this.lbl_Colon.Location = new System.Drawing.Point(302, 103);
+            this.lbl_Colon.Name = "lbl_Colon";
+            this.lbl_Colon.Size = new System.Drawing.Size(11, 15);
+            this.lbl_Colon.TabIndex = 5;
+            this.lbl_Colon.Text = ":";
             // 
             // listBox_UDP
             // 
@@ -431,7 +431,7 @@ namespace CSharp
             this.Controls.Add(this.lbl_COM_No);
             this.Controls.Add(this.lbl_Destination_IP_Port);
             this.Controls.Add(this.lbl_Serial_Mode);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.lbl_Colon);
             this.Controls.Add(this.lbl_Socket_Port);
             this.Controls.Add(this.lbl_Network_Mode);
             this.Controls.Add(this.lbl_Baud_Rate);
@@ -483,7 +483,7 @@ namespace CSharp
         private System.Windows.Forms.Label lbl_Destination_IP_Port;
         private System.Windows.Forms.TextBox textBox_Destination_IP;
         private System.Windows.Forms.TextBox textBox_Destination_Port;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lbl_Colon;
         private System.Windows.Forms.ListBox listBox_UDP;
         private System.Windows.Forms.Button btn_Add;
         private System.Windows.Forms.Button btn_Delete;

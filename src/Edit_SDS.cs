@@ -96,12 +96,8 @@ namespace CSharp
             { "RS485-2W", 2 },
             { "RS485-4W", 3 },
         };
-        private string[] Serial_Modes = new string[4];
-        private string[] COM_Nos = new string[4];
-        private string[] COM_Names = new string[4];
-        private string  pid;
-        private Dictionary<string,
-        string> device;
+        private string pid;
+        private Dictionary<string, string> device;
         /// <summary>
         /// The dictionary must hold Port, Net_Mode, Dest_IP_Port, Soc_Port, Ser_Mode, COM_No, Descr
         /// and Ser_Settings, or the indexer throws KeyNotFoundException. The form keeps the
