@@ -190,36 +190,21 @@ namespace CSharp
             // Set Serial setting values
             string[] delimitStr = device["Ser_Settings"].Split('-');
             // Baud Rate
-            if (!BAUD_RATE_TABLE.TryGetValue(delimitStr[0], out index))
-            {
-                // An unknown field selects the first item, as unknown modes fall back to a
-                // default, so that every combo box holds a selection for Get_Serial_Settings.
-                index = 0;
-            }
+            // An unknown field leaves index at 0 and selects the first item, as unknown modes fall
+            // back to a default, so that every combo box holds a selection for Get_Serial_Settings.
+            BAUD_RATE_TABLE.TryGetValue(delimitStr[0], out index);
             comboBox_Baud_Rate.SelectedIndex = index;
             // Data Bits
-            if (!DATA_BITS_TABLE.TryGetValue(delimitStr[1], out index))
-            {
-                index = 0;
-            }
+            DATA_BITS_TABLE.TryGetValue(delimitStr[1], out index);
             comboBox_Data_Bits.SelectedIndex = index;
             // Parity
-            if (!PARITY_TABLE.TryGetValue(delimitStr[2], out index))
-            {
-                index = 0;
-            }
+            PARITY_TABLE.TryGetValue(delimitStr[2], out index);
             comboBox_Parity.SelectedIndex = index;
             // Stop Bits
-            if (!STOP_BITS_TABLE.TryGetValue(delimitStr[3], out index))
-            {
-                index = 0;
-            }
+            STOP_BITS_TABLE.TryGetValue(delimitStr[3], out index);
             comboBox_Stop_Bits.SelectedIndex = index;
             // Flow Control
-            if (!FLOW_CTL_TABLE.TryGetValue(delimitStr[4], out index))
-            {
-                index = 0;
-            }
+            FLOW_CTL_TABLE.TryGetValue(delimitStr[4], out index);
             comboBox_Flow_Control.SelectedIndex = index;
         }
         /// <summary>
